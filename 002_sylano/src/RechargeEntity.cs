@@ -1,0 +1,7 @@
+namespace sylano
+{
+    public class RechargeEntity
+    {
+        public string val { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace sylano
+{
+    public class UploadEntity
+    {
+
+        public string file_name { get; set; }
+    }
+}
