@@ -1,0 +1,13 @@
+
+/// <summary>
+/// Emoji sizes, in pixels.
+/// </summary>
+public class EmojiDB
+{
+    public const int DefaultEmojiImageSize = 32;
+}
+
+public enum Category
+{
+    People
+}
