@@ -1,0 +1,212 @@
+// Test helpers: the stand-in server, one UI thread for every form, and dialogs answered by the test.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace sylano.Tests
+{
+    /// <summary>
+    /// A fresh stand-in server for each test class; its log holds the verification codes.
+    /// </summary>
+    public class ServerFixture : IDisposable
+    {
+        private readonly Process process;
+        public readonly List<string> Log = new List<string>();
+
+        public ServerFixture()
+        {
+            string bin = Path.GetDirectoryName(new Uri(typeof(ServerFixture).Assembly.CodeBase).LocalPath);
+            string configuration = new DirectoryInfo(bin).Parent.Name;
+            string root = Path.GetFullPath(Path.Combine(bin, "../../../../.."));
+            string dll = Path.Combine(root, "stubs/SylanoServer/bin", configuration, "net10.0/SylanoServer.dll");
+            process = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            process.OutputDataReceived += (sender, e) => { lock (Log) { Log.Add(e.Data); } };
+            process.BeginOutputReadLine();
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    new TcpClient("127.0.0.1", new Uri(Properties.Resources.host).Port).Close();
+                    return;
+                }
+                catch (SocketException)
+                {
+                    Thread.Sleep(100);
+                }
+            }
+            throw new TimeoutException("the stand-in server did not start: " + string.Join("\n", Log));
+        }
+
+        public void Dispose()
+        {
+            process.Kill();
+            process.WaitForExit();
+        }
+    }
+
+    [CollectionDefinition("forms")]
+    public class FormsCollection
+    {
+    }
+
+    public static class Ui
+    {
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        private static readonly Queue<Action<Form>> dialogAnswers = new Queue<Action<Form>>();
+        /// <summary>
+        /// Texts of the message boxes shown, each closed with OK as soon as it shows.
+        /// </summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        static Ui()
+        {
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (sender, e) => AnswerDialogs();
+                timer.Start();
+                foreach (Action action in work.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        /// <summary>
+        /// Runs body on the UI thread and waits for it; its exception fails the test.
+        /// </summary>
+        public static void Run(Action body)
+        {
+            Exception failure = null;
+            ManualResetEvent done = new ManualResetEvent(false);
+            work.Add(() =>
+            {
+                try
+                {
+                    Messages.Clear();
+                    dialogAnswers.Clear();
+                    body();
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+                finally
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Dispose();
+                    }
+                    done.Set();
+                }
+            });
+            done.WaitOne();
+            if (failure != null)
+            {
+                throw new Exception(failure.Message, failure);
+            }
+        }
+
+        /// <summary>
+        /// Pumps the UI thread until condition holds.
+        /// </summary>
+        public static void WaitFor(Func<bool> condition, int milliseconds = 10000)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.ElapsedMilliseconds > milliseconds)
+                {
+                    throw new TimeoutException("waited in vain; messages: " + string.Join(" | ", Messages));
+                }
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Pumps the UI thread for a while, for things that must not happen.
+        /// </summary>
+        public static void Pump(int milliseconds = 500)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// The next modal form that shows (a message box aside) is handed to answer.
+        /// </summary>
+        public static void OnDialog(Action<Form> answer)
+        {
+            dialogAnswers.Enqueue(answer);
+        }
+
+        private static void AnswerDialogs()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Visible || !form.Modal || form.Tag as string == "answered")
+                {
+                    continue;
+                }
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add((string)Field(form, "msgbox_text"));
+                    form.Tag = "answered";
+                    form.DialogResult = DialogResult.OK;
+                }
+                else if (dialogAnswers.Count > 0)
+                {
+                    form.Tag = "answered";
+                    dialogAnswers.Dequeue()(form);
+                }
+            }
+        }
+
+        public static object Field(object target, string name)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                {
+                    return field.GetValue(target);
+                }
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        public static T Get<T>(object target, string name)
+        {
+            return (T)Field(target, name);
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        /// <summary>
+        /// Raises a control's Click as a user's click would.
+        /// </summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+    }
+}
