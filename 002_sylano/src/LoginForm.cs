@@ -23,7 +23,13 @@ namespace sylano
         private void LoginForm_Load(object sender, EventArgs e)
         {
             loadPassword();
-            //检查新版本
+        }
+
+        /// <summary>
+        /// 窗口显示后再检查新版本，提示框不会在窗口显示之前弹出
+        /// </summary>
+        private void LoginForm_Shown(object sender, EventArgs e)
+        {
             FranchiseeFactory.pcupdate(this, Program.version, (result) =>
             {
                 if (result.code == 0 && result.data != null && !string.IsNullOrEmpty(result.data.url))

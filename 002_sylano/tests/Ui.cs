@@ -104,6 +104,8 @@ namespace sylano.Tests
                 }
                 finally
                 {
+                    // Replies still on their way are handled before their forms go.
+                    Pump(300);
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
                         form.Dispose();
