@@ -143,7 +143,7 @@ namespace sylano
 
         private void skinButton_Header_Click(object sender, EventArgs e)
         {
-            PersonalForm个人 per = new PersonalForm个人();
+            PersonalForm per = new PersonalForm();
             per.userinfoAction = (re) => 
             {
                 this.loadData();

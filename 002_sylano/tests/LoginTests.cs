@@ -22,12 +22,14 @@ namespace sylano.Tests
         }
 
         /// <summary>
-        /// Signs in through the login window; Program.userinfo, parentInfo and modleInfo are loaded.
+        /// Signs in through the login window; Program.userinfo, parentInfo and modleInfo are loaded
+        /// and the new-version notice is answered.
         /// </summary>
         public static void SignIn(string mobile, string password = "123456")
         {
             LoginForm form = Login(mobile, password);
-            Ui.WaitFor(() => form.DialogResult == DialogResult.OK);
+            Ui.WaitFor(() => form.DialogResult == DialogResult.OK && Ui.Messages.Count == 1);
+            Ui.Messages.Clear();
         }
 
         [Fact]
@@ -36,7 +38,8 @@ namespace sylano.Tests
             Ui.Run(() =>
             {
                 Program.userinfo = null;
-                SignIn("13800000003");
+                LoginForm form = Login("13800000003", "123456");
+                Ui.WaitFor(() => form.DialogResult == DialogResult.OK && Ui.Messages.Count == 1);
                 Assert.Equal("王芳", Program.userinfo.name);
                 Assert.Equal("3", Program.userinfo.level);
                 Assert.False(string.IsNullOrEmpty(Program.userinfo.token));

@@ -23,6 +23,57 @@ namespace SylanoServer
                 return Reply(0, "有新版本", new JsonObject { ["url"] = P(request, "_base") + S(data, "pc_file") });
             };
             routes["Personne/summation"] = Summation;
+            routes["Index/sendCode"] = SendCode;
+            routes["Personne/addMember"] = AddMember;
+            routes["Personne/feedback"] = request =>
+            {
+                JsonObject account = SignedIn(request, out JsonObject refusal);
+                if (account == null)
+                {
+                    return refusal;
+                }
+                if (P(request, "content").Trim() == "")
+                {
+                    return Reply(1, "反馈内容不能为空");
+                }
+                if (account["feedback"] is not JsonArray feedback)
+                {
+                    account["feedback"] = feedback = new JsonArray();
+                }
+                feedback.Add(new JsonObject { ["content"] = P(request, "content"), ["add_time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
+                Console.WriteLine("意见反馈 " + S(account, "mobile") + ": " + P(request, "content"));
+                return Reply(0, "反馈成功");
+            };
+            routes["Personne/upload"] = request =>
+            {
+                JsonObject account = SignedIn(request, out JsonObject refusal);
+                if (account == null)
+                {
+                    return refusal;
+                }
+                if (files.Count == 0)
+                {
+                    return Reply(1, "没有上传文件");
+                }
+                string name = "upload/head/" + S(account, "key_id") + "_" + (uploads.Count + 1) + ".png";
+                uploads[name] = files.Values.First();
+                return Reply(0, "上传成功", new JsonObject { ["file_name"] = name });
+            };
+            routes["Personne/updateInfo"] = request =>
+            {
+                JsonObject account = SignedIn(request, out JsonObject refusal);
+                if (account == null)
+                {
+                    return refusal;
+                }
+                if (P(request, "name").Trim() == "")
+                {
+                    return Reply(1, "姓名不能为空");
+                }
+                account["name"] = P(request, "name").Trim();
+                account["heard_img"] = P(request, "heard_img");
+                return Reply(0, "修改成功", UserInfo(account));
+            };
             routes["Parent/getParentControl"] = request =>
             {
                 JsonObject account = SignedIn(request, out JsonObject refusal);
@@ -51,6 +102,85 @@ namespace SylanoServer
             }
             account["token"] = Guid.NewGuid().ToString("N");
             return Reply(0, "登录成功", UserInfo(account));
+        }
+
+        private readonly Dictionary<string, string> codes = new();
+
+        /// <summary>
+        /// Makes a verification code for the mobile and writes it to the log (the SMS gateway).
+        /// </summary>
+        private JsonObject SendCode(Dictionary<string, string> request)
+        {
+            string mobile = P(request, "mobile");
+            if (mobile.Length != 11 || !mobile.All(char.IsDigit))
+            {
+                return Reply(1, "手机号格式不正确");
+            }
+            codes[mobile] = Random.Shared.Next(100000, 1000000).ToString();
+            Console.WriteLine("验证码 " + mobile + ": " + codes[mobile]);
+            return Reply(0, "验证码已发送");
+        }
+
+        /// <summary>
+        /// Refuses an empty field, a wrong code, a mobile already taken or differing passwords;
+        /// the code is used up once the account is made.
+        /// </summary>
+        private string CheckNewAccount(Dictionary<string, string> request, string mobile, string password1, string password2, params string[] fields)
+        {
+            if (fields.Append(mobile).Append(password1).Any(field => P(request, field).Trim() == ""))
+            {
+                return "请填写完整信息";
+            }
+            if (!codes.TryGetValue(P(request, mobile), out string code) || code != P(request, "code"))
+            {
+                return "验证码错误";
+            }
+            if (Accounts.Any(a => S(a, "mobile") == P(request, mobile)))
+            {
+                return "该手机号已注册";
+            }
+            if (P(request, password1) != P(request, password2))
+            {
+                return "两次输入的密码不一致";
+            }
+            codes.Remove(P(request, mobile));
+            return null;
+        }
+
+        private JsonObject NewAccount(Dictionary<string, string> request, JsonObject parent, string level, string type, string password)
+        {
+            int keyId = Accounts.Max(a => int.Parse(S(a, "key_id"))) + 1;
+            JsonObject account = new JsonObject
+            {
+                ["key_id"] = keyId.ToString(), ["mobile"] = P(request, "mobile"), ["password"] = password, ["name"] = P(request, "name"),
+                ["level"] = level, ["type"] = type, ["parent_id"] = S(parent, "key_id"), ["heard_img"] = "",
+                ["add_time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["token"] = ""
+            };
+            foreach (string course in CourseKeys)
+            {
+                account["status" + course] = "0";
+                account["end_time" + course] = "";
+            }
+            Accounts.Add(account);
+            return account;
+        }
+
+        /// <summary>
+        /// A family account under the signed-in franchisee.
+        /// </summary>
+        private JsonObject AddMember(Dictionary<string, string> request)
+        {
+            JsonObject franchisee = SignedIn(request, out JsonObject refusal);
+            if (franchisee == null)
+            {
+                return refusal;
+            }
+            string refused = CheckNewAccount(request, "mobile", "password1", "password2", "name");
+            if (refused != null)
+            {
+                return Reply(1, refused);
+            }
+            return Reply(0, "添加成功", UserInfo(NewAccount(request, franchisee, "0", "2", P(request, "password1"))));
         }
 
         /// <summary>
