@@ -77,10 +77,21 @@ namespace sylano
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            LoginForm loginForm = new LoginForm();
-            if (loginForm.ShowDialog() != DialogResult.OK)
+            using (LoginForm loginForm = new LoginForm())
             {
-                return;
+                if (loginForm.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+            }
+            //加盟商(等级1、2、3)进入管理后台
+            switch (userinfo.level)
+            {
+                case "1":
+                case "2":
+                case "3":
+                    Application.Run(new MainForm());
+                    break;
             }
         }
     }

@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -30,7 +31,7 @@ namespace sylano.Tests
             process = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             process.OutputDataReceived += (sender, e) => { lock (Log) { Log.Add(e.Data); } };
             process.BeginOutputReadLine();
-            for (int i = 0; i < 100; i++)
+            for (int i = 0; i < 100 && !process.HasExited; i++)
             {
                 try
                 {
@@ -123,14 +124,14 @@ namespace sylano.Tests
         /// <summary>
         /// Pumps the UI thread until condition holds.
         /// </summary>
-        public static void WaitFor(Func<bool> condition, int milliseconds = 10000)
+        public static void WaitFor(Func<bool> condition, int milliseconds = 10000, [CallerLineNumber] int line = 0)
         {
             Stopwatch watch = Stopwatch.StartNew();
             while (!condition())
             {
                 if (watch.ElapsedMilliseconds > milliseconds)
                 {
-                    throw new TimeoutException("waited in vain; messages: " + string.Join(" | ", Messages));
+                    throw new TimeoutException("waited in vain at line " + line + "; messages: " + string.Join(" | ", Messages));
                 }
                 Application.DoEvents();
                 Thread.Sleep(10);

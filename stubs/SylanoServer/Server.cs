@@ -16,6 +16,7 @@ namespace SylanoServer
         {
             this.data = data;
             AccountRoutes();
+            FranchiseeRoutes();
         }
 
         public JsonObject Handle(string route, Dictionary<string, string> request, Dictionary<string, byte[]> files)
