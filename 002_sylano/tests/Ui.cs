@@ -62,6 +62,8 @@ namespace sylano.Tests
     {
         private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
         private static readonly Queue<Action<Form>> dialogAnswers = new Queue<Action<Form>>();
+        private static Exception answerFailure;
+        private static Control poster;
         /// <summary>
         /// Texts of the message boxes shown, each closed with OK as soon as it shows.
         /// </summary>
@@ -71,6 +73,8 @@ namespace sylano.Tests
         {
             Thread thread = new Thread(() =>
             {
+                poster = new Control();
+                poster.CreateControl();
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (sender, e) => AnswerDialogs();
                 timer.Start();
@@ -97,7 +101,12 @@ namespace sylano.Tests
                 {
                     Messages.Clear();
                     dialogAnswers.Clear();
+                    answerFailure = null;
                     body();
+                    if (answerFailure != null)
+                    {
+                        throw answerFailure;
+                    }
                 }
                 catch (Exception e)
                 {
@@ -109,12 +118,22 @@ namespace sylano.Tests
                     Pump(300);
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
+                        form.Close();
                         form.Dispose();
                     }
                     done.Set();
                 }
             });
-            done.WaitOne();
+            if (!done.WaitOne(90000))
+            {
+                // A dialog nobody answers: close every form so the UI thread comes back.
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    form.BeginInvoke((Action)form.Close);
+                }
+                done.WaitOne(10000);
+                throw new TimeoutException("the test did not end; messages: " + string.Join(" | ", Messages));
+            }
             if (failure != null)
             {
                 throw new Exception(failure.Message, failure);
@@ -159,6 +178,46 @@ namespace sylano.Tests
             dialogAnswers.Enqueue(answer);
         }
 
+        /// <summary>
+        /// Runs action once, as soon as condition holds (checked on the UI thread, dialogs open or not).
+        /// </summary>
+        public static void When(Func<bool> condition, Action action)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                if (condition())
+                {
+                    timer.Dispose();
+                    Answer(action);
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Runs action after the timer tick that found it returns, so a dialog it opens is answered
+        /// too. A failing answer fails the test: it is kept for Run and every dialog is closed.
+        /// </summary>
+        private static void Answer(Action action)
+        {
+            poster.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    action();
+                }
+                catch (Exception e)
+                {
+                    answerFailure = answerFailure ?? e;
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        form.Close();
+                    }
+                }
+            }));
+        }
+
         private static void AnswerDialogs()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
@@ -176,7 +235,8 @@ namespace sylano.Tests
                 else if (dialogAnswers.Count > 0)
                 {
                     form.Tag = "answered";
-                    dialogAnswers.Dequeue()(form);
+                    Action<Form> answer = dialogAnswers.Dequeue();
+                    Answer(() => answer(form));
                 }
             }
         }

@@ -17,6 +17,7 @@ namespace SylanoServer
             this.data = data;
             AccountRoutes();
             FranchiseeRoutes();
+            PayRoutes();
         }
 
         public JsonObject Handle(string route, Dictionary<string, string> request, Dictionary<string, byte[]> files)
