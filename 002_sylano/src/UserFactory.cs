@@ -11,18 +11,14 @@ namespace sylano
     public class UserFactory
     {
         /// <summary>
-        /// 登录
+        /// POST到index.php/App/后的接口，把返回的json转换成T后在regForm的线程上回调
         /// </summary>
-        /// <param name="regForm">form</param>
-        /// <param name="mobile">手机号</param>
-        /// <param name="password">密码</param>
-        /// <param name="result">回调</param>
-        internal static void login(Form regForm, string mobile, string password, Action<RootEntity<UserInfoEntitiy>> result)
+        private static void post<T>(Form regForm, string action, object form, Action<T> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Login/login").Form(new { mobile = mobile, password = password })
+            Http.Post(Properties.Resources.host + "/index.php/App/" + action).Form(form)
                 .OnSuccess((result1) =>
                 {
-                    RootEntity<UserInfoEntitiy> rootEntity = JsonClass.JsonDeserialize<RootEntity<UserInfoEntitiy>>(result1);
+                    T rootEntity = JsonClass.JsonDeserialize<T>(result1);
                     regForm.Invoke(result, rootEntity);
                 })//执行成功回调
                 .OnFail((WebException webexception) =>
@@ -33,31 +29,36 @@ namespace sylano
         }
 
         /// <summary>
+        /// 登录
+        /// </summary>
+        /// <param name="regForm">form</param>
+        /// <param name="mobile">手机号</param>
+        /// <param name="password">密码</param>
+        /// <param name="result">回调</param>
+        internal static void login(Form regForm, string mobile, string password, Action<RootEntity<UserInfoEntitiy>> result)
+        {
+            post(regForm, "Login/login", new { mobile = mobile, password = password }, result);
+        }
+
+        /// <summary>
         /// 刷新当前用户信息，成功后更新Program.userinfo
         /// </summary>
         /// <param name="regForm">form</param>
         /// <param name="result">回调</param>
         internal static void getrefreshMember(Form regForm, Action<MemberInfoEntitiy> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Personne/refreshMember").Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token })
-                .OnSuccess((result1) =>
+            post(regForm, "Personne/refreshMember", new { uid = Program.userinfo.key_id, token = Program.userinfo.token }, (RootEntity<MemberInfoEntitiy> rootEntity) =>
+            {
+                if (rootEntity.code == 5)
                 {
-                    RootEntity<MemberInfoEntitiy> rootEntity = JsonClass.JsonDeserialize<RootEntity<MemberInfoEntitiy>>(result1);
-                    if (rootEntity.code == 5)
-                    {
-                        MessageBox.Show("您的账号已下线，请重新登录！", "提示！", MessageBoxButtons.OKCancel);
-                    }
-                    else if (rootEntity.code == 0)
-                    {
-                        Program.userinfo = rootEntity.data;
-                        regForm.Invoke(result, rootEntity.data);
-                    }
-                })//执行成功回调
-                .OnFail((WebException webexception) =>
+                    MessageBox.Show("您的账号已下线，请重新登录！", "提示！", MessageBoxButtons.OKCancel);
+                }
+                else if (rootEntity.code == 0)
                 {
-                    MessageBox.Show("连接服务器失败！", "错误！");
-                })//执行失败回调
-                .Go();//执行请求
+                    Program.userinfo = rootEntity.data;
+                    result(rootEntity.data);
+                }
+            });
         }
 
         /// <summary>
@@ -96,17 +97,7 @@ namespace sylano
         /// <param name="result">回调</param>
         internal static void getParentControlInfo(Form regForm, Action<RootEntity<ParentControlEntry>> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Parent/getParentControl").Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token })
-                .OnSuccess((result1) =>
-                {
-                    RootEntity<ParentControlEntry> rootEntity = JsonClass.JsonDeserialize<RootEntity<ParentControlEntry>>(result1);
-                    regForm.Invoke(result, rootEntity);
-                })//执行成功回调
-                .OnFail((WebException webexception) =>
-                {
-                    MessageBox.Show("连接服务器失败！", "错误！");
-                })//执行失败回调
-                .Go();//执行请求
+            post(regForm, "Parent/getParentControl", new { uid = Program.userinfo.key_id, token = Program.userinfo.token }, result);
         }
 
         /// <summary>
@@ -116,17 +107,7 @@ namespace sylano
         /// <param name="result">回调</param>
         internal static void getModelControlInfo(Form regForm, Action<RootEntity<ModelControlEntity>> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Parent/getModelControl").Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token })
-                .OnSuccess((result1) =>
-                {
-                    RootEntity<ModelControlEntity> rootEntity = JsonClass.JsonDeserialize<RootEntity<ModelControlEntity>>(result1);
-                    regForm.Invoke(result, rootEntity);
-                })//执行成功回调
-                .OnFail((WebException webexception) =>
-                {
-                    MessageBox.Show("连接服务器失败！", "错误！");
-                })//执行失败回调
-                .Go();//执行请求
+            post(regForm, "Parent/getModelControl", new { uid = Program.userinfo.key_id, token = Program.userinfo.token }, result);
         }
 
         /// <summary>
@@ -137,17 +118,7 @@ namespace sylano
         /// <param name="result">回调</param>
         internal static void feedback(Form regForm, string content, Action<RootEntity> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Personne/feedback").Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token, content = content })
-                .OnSuccess((result1) =>
-                {
-                    RootEntity rootEntity = JsonClass.JsonDeserialize<RootEntity>(result1);
-                    regForm.Invoke(result, rootEntity);
-                })//执行成功回调
-                .OnFail((WebException webexception) =>
-                {
-                    MessageBox.Show("连接服务器失败！", "错误！");
-                })//执行失败回调
-                .Go();//执行请求
+            post(regForm, "Personne/feedback", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, content = content }, result);
         }
 
         /// <summary>
@@ -186,17 +157,7 @@ namespace sylano
         /// <param name="result">回调</param>
         internal static void updateUserInfo(Form regForm, string name, string heardImg, Action<RootEntity<UserInfoEntitiy>> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Personne/updateInfo").Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token, name = name, heard_img = heardImg })
-                .OnSuccess((result1) =>
-                {
-                    RootEntity<UserInfoEntitiy> rootEntity = JsonClass.JsonDeserialize<RootEntity<UserInfoEntitiy>>(result1);
-                    regForm.Invoke(result, rootEntity);
-                })//执行成功回调
-                .OnFail((WebException webexception) =>
-                {
-                    MessageBox.Show("连接服务器失败！", "错误！");
-                })//执行失败回调
-                .Go();//执行请求
+            post(regForm, "Personne/updateInfo", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, name = name, heard_img = heardImg }, result);
         }
 
         /// <summary>
@@ -207,17 +168,55 @@ namespace sylano
         /// <param name="result">回调</param>
         internal static void sendCode(Form regForm, string mobile, Action<RootEntity> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Index/sendCode").Form(new { mobile = mobile })
-                .OnSuccess((result1) =>
-                {
-                    RootEntity rootEntity = JsonClass.JsonDeserialize<RootEntity>(result1);
-                    regForm.Invoke(result, rootEntity);
-                })//执行成功回调
-                .OnFail((WebException webexception) =>
-                {
-                    MessageBox.Show("连接服务器失败！", "错误！");
-                })//执行失败回调
-                .Go();//执行请求
+            post(regForm, "Index/sendCode", new { mobile = mobile }, result);
+        }
+
+        /// <summary>
+        /// 第一次设置家长密码，status为"1"时同时开启家长控制
+        /// </summary>
+        internal static void setParentPassword(Form regForm, string password1, string password2, string status, Action<RootEntity<ParentControlEntry>> result)
+        {
+            post(regForm, "Parent/setPassword", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, password1 = password1, password2 = password2, status = status }, result);
+        }
+
+        /// <summary>
+        /// 修改家长密码
+        /// </summary>
+        internal static void updateParentPassword(Form regForm, string oldPassword, string password1, string password2, Action<RootEntity<ParentControlEntry>> result)
+        {
+            post(regForm, "Parent/updatePassword", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, oldPassword = oldPassword, password1 = password1, password2 = password2 }, result);
+        }
+
+        /// <summary>
+        /// 开启(status "1")或关闭(status "0")整个家长控制，需要家长密码
+        /// </summary>
+        internal static void switchParentControl(Form regForm, string password, string status, Action<RootEntity<ParentControlEntry>> result)
+        {
+            post(regForm, "Parent/switchControl", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, password = password, status = status }, result);
+        }
+
+        /// <summary>
+        /// 关闭某个模块(1软件 2画画 3识字 4练习 5玩中学)的家长控制，需要家长密码
+        /// </summary>
+        internal static void closeParentModel(Form regForm, string password, int model, Action<RootEntity<ParentControlEntry>> result)
+        {
+            post(regForm, "Parent/closeModel", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, password = password, model = model }, result);
+        }
+
+        /// <summary>
+        /// 开启某个模块的家长控制：style "1"固定时间段(start_time到end_time)，"2"每天时长(duration分钟)
+        /// </summary>
+        internal static void setParentModel(Form regForm, int model, string style, string startTime, string endTime, string duration, Action<RootEntity<ParentControlEntry>> result)
+        {
+            post(regForm, "Parent/setModel", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, model = model, style = style, start_time = startTime, end_time = endTime, duration = duration }, result);
+        }
+
+        /// <summary>
+        /// 上传某个模块当天剩余的时长
+        /// </summary>
+        internal static void setSingleModelLeaveTime(Form regForm, string model, string datatime, string leaveTime, Action<RootEntity<ParentTimeEntity>> result)
+        {
+            post(regForm, "Parent/setLeaveTime", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, model = model, datatime = datatime, leaveTime = leaveTime }, result);
         }
     }
 }

@@ -84,8 +84,7 @@ namespace sylano.Tests
                 Ui.Get<Button>(form, "buttonOK").PerformClick();
                 Ui.WaitFor(() => form.DialogResult == DialogResult.OK);
                 Program.userinfo.name = null;
-                UserFactory.getrefreshMember(form, info => { });
-                Ui.WaitFor(() => Program.userinfo.name != null);
+                Ui.RefreshUser();
                 Assert.Equal("乐乐", Program.userinfo.name);
             });
         }
@@ -146,9 +145,7 @@ namespace sylano.Tests
                 Ui.WaitFor(() => form.IsDisposed);
                 Assert.Contains("添加成功", Ui.Messages);
 
-                Program.userinfo.child_number = null;
-                UserFactory.getrefreshMember(new Form(), info => { });
-                Ui.WaitFor(() => Program.userinfo.child_number != null);
+                Ui.RefreshUser();
                 Assert.Equal(int.Parse(before) + 1, int.Parse(Program.userinfo.child_number));
             });
         }

@@ -42,13 +42,6 @@ namespace sylano.Tests
             });
         }
 
-        private static void Refresh()
-        {
-            Program.userinfo.status = null;
-            UserFactory.getrefreshMember(new Form(), info => { });
-            Ui.WaitFor(() => Program.userinfo.status != null);
-        }
-
         [Fact]
         public void AllCoursesUnlockOnceTheOrderIsPaid()
         {
@@ -63,7 +56,7 @@ namespace sylano.Tests
                     Pay(form);
                 });
                 Assert.True(UtilFactory.rechargePay(0));
-                Refresh();
+                Ui.RefreshUser();
                 string year = DateTime.Today.AddYears(1).ToString("yyyy-MM-dd");
                 Assert.All(CommonFactory.courses(Program.userinfo), course => Assert.Equal(new[] { "已解锁", year }, course.Skip(1)));
             });
@@ -82,7 +75,7 @@ namespace sylano.Tests
                     Pay(form);
                 });
                 Assert.True(UtilFactory.rechargePay(0));
-                Refresh();
+                Ui.RefreshUser();
                 Assert.Equal(new[] { "拼音" }, CommonFactory.courses(Program.userinfo).Where(c => c[1] == "已解锁").Select(c => c[0]));
                 Assert.Equal(DateTime.Today.AddMonths(6).ToString("yyyy-MM-dd"), Program.userinfo.end_time_pinyin);
             });
@@ -107,7 +100,7 @@ namespace sylano.Tests
                     });
                 });
                 Assert.False(UtilFactory.rechargePay(0));
-                Refresh();
+                Ui.RefreshUser();
                 Assert.All(CommonFactory.courses(Program.userinfo), course => Assert.Equal("未解锁", course[1]));
             });
         }

@@ -64,6 +64,7 @@ namespace sylano.Tests
         private static readonly Queue<Action<Form>> dialogAnswers = new Queue<Action<Form>>();
         private static Exception answerFailure;
         private static Control poster;
+        private static readonly List<System.Windows.Forms.Timer> whenTimers = new List<System.Windows.Forms.Timer>();
         /// <summary>
         /// Texts of the message boxes shown, each closed with OK as soon as it shows.
         /// </summary>
@@ -116,6 +117,8 @@ namespace sylano.Tests
                 {
                     // Replies still on their way are handled before their forms go.
                     Pump(300);
+                    whenTimers.ForEach(timer => timer.Dispose());
+                    whenTimers.Clear();
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
                         form.Close();
@@ -184,6 +187,7 @@ namespace sylano.Tests
         public static void When(Func<bool> condition, Action action)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            whenTimers.Add(timer);
             timer.Tick += (sender, e) =>
             {
                 if (condition())
@@ -239,6 +243,19 @@ namespace sylano.Tests
                     Answer(() => answer(form));
                 }
             }
+        }
+
+        /// <summary>
+        /// Reloads Program.userinfo from the server, as the forms do.
+        /// </summary>
+        public static void RefreshUser()
+        {
+            Form form = new Form();
+            form.Show();
+            MemberInfoEntitiy refreshed = null;
+            UserFactory.getrefreshMember(form, info => refreshed = info);
+            WaitFor(() => refreshed != null);
+            form.Close();
         }
 
         public static object Field(object target, string name)

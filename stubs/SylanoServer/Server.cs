@@ -18,6 +18,7 @@ namespace SylanoServer
             AccountRoutes();
             FranchiseeRoutes();
             PayRoutes();
+            ParentRoutes();
         }
 
         public JsonObject Handle(string route, Dictionary<string, string> request, Dictionary<string, byte[]> files)
