@@ -218,5 +218,13 @@ namespace sylano
         {
             post(regForm, "Parent/setLeaveTime", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, model = model, datatime = datatime, leaveTime = leaveTime }, result);
         }
+
+        /// <summary>
+        /// 开启(state 1)或关闭(state 0)某个模块(1到15，见Model.SY_MODLE_*)，需要家长密码
+        /// </summary>
+        internal static void switchModel(Form regForm, string password, int model, int state, Action<RootEntity<ModelControlEntity>> result)
+        {
+            post(regForm, "Parent/switchModel", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, password = password, model = model, state = state }, result);
+        }
     }
 }

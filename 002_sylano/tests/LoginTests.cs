@@ -27,6 +27,7 @@ namespace sylano.Tests
         /// </summary>
         public static void SignIn(string mobile, string password = "123456")
         {
+            Ui.Messages.Clear();
             LoginForm form = Login(mobile, password);
             Ui.WaitFor(() => form.DialogResult == DialogResult.OK && Ui.Messages.Count == 1);
             Ui.Messages.Clear();

@@ -88,6 +88,26 @@ namespace SylanoServer
                 }
                 return null;
             });
+            routes["Parent/switchModel"] = request =>
+            {
+                JsonObject account = SignedIn(request, out JsonObject refusal);
+                if (account == null)
+                {
+                    return refusal;
+                }
+                int.TryParse(P(request, "model"), out int model);
+                if (S(ParentControl(account), "password") == "" || S(ParentControl(account), "password") != P(request, "password"))
+                {
+                    return Reply(1, "家长密码错误");
+                }
+                if (model is < 1 or > 15)
+                {
+                    return Reply(1, "模块错误");
+                }
+                JsonObject control = ModelControl(account);
+                control[Modules[model - 1] + "_status"] = P(request, "state") == "1" ? "1" : "0";
+                return Reply(0, "成功", control.DeepClone());
+            };
             routes["Parent/setLeaveTime"] = request =>
             {
                 JsonObject account = SignedIn(request, out JsonObject refusal);
