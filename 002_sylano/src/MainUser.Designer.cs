@@ -70,6 +70,7 @@ namespace sylano
             this.skinButton_parent.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.skinButton_parent.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.skinButton_parent.UseVisualStyleBackColor = false;
+            this.skinButton_parent.Click += new System.EventHandler(this.skinButton_parent_Click);
             // 
             // panel2
             // 

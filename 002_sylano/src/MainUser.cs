@@ -29,7 +29,6 @@ namespace sylano
         //数据初始化
         private void MainUser_Load(object sender, EventArgs e)
         {
-            loadData();
             if (userinfo.type == "2")
             {
                 //家长看到的是监控界面
@@ -59,6 +58,8 @@ namespace sylano
                 panel2.Controls.Add(infoForm);
                 infoForm.Show();
             }
+            // Loaded once the panel or infoForm exists: showing them can already run the reply.
+            loadData();
 
             this.MainUser_SizeChanged(null, null);
             // Registers this form's refresh under its hash code so that F5 in any registered view
@@ -212,6 +213,14 @@ namespace sylano
         {
             AccountInfoForm form = new AccountInfoForm();
             form.ShowDialog();
+        }
+
+        private void skinButton_parent_Click(object sender, EventArgs e)
+        {
+            using (ModelControlForm form = new ModelControlForm())
+            {
+                form.ShowDialog();
+            }
         }
     }
 }

@@ -84,15 +84,22 @@ namespace sylano
                     return;
                 }
             }
-            //加盟商(等级1、2、3)进入管理后台
+            Application.Run(mainWindow());
+        }
+
+        /// <summary>
+        /// 登录后的主窗口：加盟商(等级1、2、3)进入管理后台，其他用户进入首页
+        /// </summary>
+        public static Form mainWindow()
+        {
             switch (userinfo.level)
             {
                 case "1":
                 case "2":
                 case "3":
-                    Application.Run(new MainForm());
-                    break;
+                    return new MainForm();
             }
+            return new IndexForm();
         }
     }
 }

@@ -82,7 +82,13 @@ namespace CCWin.SkinControl
         protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            g.Clear(Parent != null && BackColor == Color.Transparent ? Parent.BackColor : BackColor);
+            // A transparent button shows the colour of the first parent that has one.
+            Color backColor = BackColor;
+            for (Control parent = Parent; backColor.A < 255 && parent != null; parent = parent.Parent)
+            {
+                backColor = parent.BackColor;
+            }
+            g.Clear(backColor);
             if (BackgroundImage != null)
             {
                 g.DrawImage(BackgroundImage, ClientRectangle);
