@@ -28,22 +28,35 @@ namespace sylano.Tests
             string configuration = new DirectoryInfo(bin).Parent.Name;
             string root = Path.GetFullPath(Path.Combine(bin, "../../../../.."));
             string dll = Path.Combine(root, "stubs/SylanoServer/bin", configuration, "net10.0/SylanoServer.dll");
+            if (Answers(new Uri(Properties.Resources.host).Port))
+            {
+                throw new InvalidOperationException("another server holds the port of the host setting");
+            }
             process = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             process.OutputDataReceived += (sender, e) => { lock (Log) { Log.Add(e.Data); } };
             process.BeginOutputReadLine();
             for (int i = 0; i < 100 && !process.HasExited; i++)
             {
-                try
+                if (Answers(new Uri(Properties.Resources.host).Port))
                 {
-                    new TcpClient("127.0.0.1", new Uri(Properties.Resources.host).Port).Close();
                     return;
                 }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
+                Thread.Sleep(100);
             }
             throw new TimeoutException("the stand-in server did not start: " + string.Join("\n", Log));
+        }
+
+        private static bool Answers(int port)
+        {
+            try
+            {
+                new TcpClient("127.0.0.1", port).Close();
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
         }
 
         public void Dispose()
