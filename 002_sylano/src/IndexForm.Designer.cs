@@ -70,8 +70,7 @@ namespace sylano
             // flowLayoutPanelNav
             // 
             this.flowLayoutPanelNav.BackColor = System.Drawing.Color.Transparent;
-            this.flowLayoutPanelNav.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
-            this.flowLayoutPanelNav.Location = new System.Drawing.Point(320, 5);
+                        this.flowLayoutPanelNav.Location = new System.Drawing.Point(320, 5);
             this.flowLayoutPanelNav.Name = "flowLayoutPanelNav";
             this.flowLayoutPanelNav.Size = new System.Drawing.Size(850, 100);
             // 

@@ -13,11 +13,14 @@ namespace sylano
     public partial class IndexForm : Form
     {
         private List<Form> pages = new List<Form>();
+        private SkinButton mineButton;
 
         public IndexForm()
         {
             InitializeComponent();
-            addPage("我的", Resources.sy_index_mine_normal, () =>
+            addPage("画画", Resources.sy_index_draw_normal, () => new DrawTypeForm(), (page) => ((DrawTypeForm)page).outLoadData());
+            addPage("识字", Resources.sy_index_literacy_normal, () => new LiteracyForm(), (page) => ((LiteracyForm)page).outLoadData());
+            mineButton = addPage("我的", Resources.sy_index_mine_normal, () =>
             {
                 MainUser mainUser = new MainUser();
                 mainUser.manageParentCtr += manageParentTimer;
@@ -28,7 +31,7 @@ namespace sylano
         /// <summary>
         /// 添加导航按钮：第一次点击时创建页面，以后点击时刷新(有刷新方法的页面)
         /// </summary>
-        private void addPage(string text, Image image, Func<Form> create, Action<Form> refresh)
+        private SkinButton addPage(string text, Image image, Func<Form> create, Action<Form> refresh)
         {
             SkinButton button = new SkinButton();
             button.BackColor = Color.Transparent;
@@ -71,6 +74,7 @@ namespace sylano
                 }
             };
             this.flowLayoutPanelNav.Controls.Add(button);
+            return button;
         }
 
         private void IndexForm_Load(object sender, EventArgs e)
@@ -92,7 +96,7 @@ namespace sylano
                 }
             }
             //首先显示"我的"
-            ((SkinButton)this.flowLayoutPanelNav.Controls[0]).PerformClick();
+            this.mineButton.PerformClick();
         }
 
         /// <summary>

@@ -19,6 +19,7 @@ namespace SylanoServer
             FranchiseeRoutes();
             PayRoutes();
             ParentRoutes();
+            ResourceRoutes();
         }
 
         public JsonObject Handle(string route, Dictionary<string, string> request, Dictionary<string, byte[]> files)

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace sylano
+{
+    /// <summary>
+    /// 课程页面：以图片列出服务器上的课程，点击后显示该课程的图片和视频(音频)链接。
+    /// 画画的小班、中班、大班和识字的数学、拼音、汉字、英语页面各自给出课程类型、班级、
+    /// 付费状态和模块开关。
+    /// </summary>
+    public partial class LessonListForm : Form
+    {
+        /// <summary>
+        /// 课程类型，见Model.SY_HTTPURL_DEMAND_*
+        /// </summary>
+        protected string sy_type;
+
+        /// <summary>
+        /// 班级：画画 1小班 2中班 3大班，识字为0
+        /// </summary>
+        protected int sy_leavel;
+
+        /// <summary>
+        /// 该课程的付费状态(Program.userinfo.status*)
+        /// </summary>
+        protected Func<string> courseStatus;
+
+        /// <summary>
+        /// 该模块的开关(Program.modleInfo.*_status)
+        /// </summary>
+        protected Func<string> modelStatus;
+
+        private List<DemandInfo> sy_list;
+
+        public LessonListForm()
+        {
+            InitializeComponent();
+        }
+
+        private void LessonListForm_Load(object sender, EventArgs e)
+        {
+            loadData();
+        }
+
+        /// <summary>
+        /// 外部调用：重新读取课程列表
+        /// </summary>
+        public void outLoadData()
+        {
+            loadData();
+        }
+
+        #region 判断状态
+        /// <summary>
+        /// 判断状态-家长并已解锁
+        /// </summary>
+        private bool judgeState()
+        {
+            if (Program.userinfo.type == "2")
+            {
+                if (courseStatus() != "2")
+                {
+                    MessageBox.Show("请到个人中心充值，谢谢！", "提示！");
+                    return false;
+                }
+                return true;
+            }
+            else
+                return true;
+        }
+        #endregion
+
+        private void loadData()
+        {
+            // An unpaid level loads nothing.
+            if (!judgeState())
+            {
+                return;
+            }
+            ResourceFactory.getDemandResource(this, sy_type, "0", "200", sy_leavel.ToString(), (result) =>
+            {
+                if (result.code == 5)
+                {
+                    MessageBox.Show("账号在另外的地方登陆或已下线，请重新登陆！", "提示！");
+                    return;
+                }
+                if (result.data != null)
+                {
+                    sy_list = result.data;
+                    listViewLesson.Items.Clear();
+                    imageListLesson.Images.Clear();
+                    for (int i = 0; i < sy_list.Count; i++)
+                    {
+                        // The pictures arrive in the order asked, so item i is lesson i.
+                        ResourceFactory.DownLoadImageLarge(this.listViewLesson, sy_list[i].img_url, i, (result1) =>
+                        {
+                            listViewLesson.BeginUpdate();
+                            imageListLesson.Images.Add(result1.image);
+                            ListViewItem lvi = new ListViewItem(sy_list[result1.count].title);
+                            lvi.ImageIndex = result1.count;
+                            listViewLesson.Items.Add(lvi);
+                            listViewLesson.EndUpdate();
+                        });
+                    }
+                }
+            });
+        }
+
+        #region 显示课程
+        private void showLesson(int pos)
+        {
+            // The module switch must be "1". Otherwise the child is told to ask a parent.
+            if (modelStatus() != "1")
+            {
+                MessageBox.Show("模块控制已开启，找爸爸妈妈帮忙吧！", "提示！");
+                return;
+            }
+            if (!judgeState())
+            {
+                return;
+            }
+            DemandInfo lesson = sy_list[pos];
+            labelTitle.Text = lesson.title;
+            pictureBoxLesson.Image = imageListLesson.Images[pos];
+            linkLabelVideo.Text = Properties.Resources.host_resourcesdata + lesson.video_url;
+        }
+        #endregion
+
+        private void listViewLesson_Click(object sender, EventArgs e)
+        {
+            if (listViewLesson.SelectedIndices.Count > 0)
+            {
+                showLesson(listViewLesson.SelectedIndices[0]);
+            }
+        }
+
+        private void linkLabelVideo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            Process.Start(linkLabelVideo.Text);
+        }
+    }
+}

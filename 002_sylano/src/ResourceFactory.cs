@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using JumpKick.HttpLib;
+
+namespace sylano
+{
+    public class ResourceFactory
+    {
+        /// <summary>
+        /// 图片按请求的顺序逐个下载，回调的顺序和请求的顺序相同
+        /// </summary>
+        private static Task lastDownload = Task.FromResult(0);
+
+        /// <summary>
+        /// 下载一张资源图片(地址相对于host_resourcesdata)，回调带回请求时的序号
+        /// </summary>
+        /// <param name="control">在它的线程上回调</param>
+        /// <param name="url">图片地址</param>
+        /// <param name="count">序号</param>
+        /// <param name="result">回调</param>
+        internal static void DownLoadImageLarge(Control control, string url, int count, Action<ImageEntitry> result)
+        {
+            lastDownload = lastDownload.ContinueWith((task) =>
+            {
+                try
+                {
+                    using (WebClient client = new WebClient())
+                    {
+                        Image image = Image.FromStream(new MemoryStream(client.DownloadData(Properties.Resources.host_resourcesdata + url)));
+                        control.Invoke(result, new ImageEntitry { count = count, image = image });
+                    }
+                }
+                catch (WebException)
+                {
+                    //下载失败的图片不显示
+                }
+            });
+        }
+
+        /// <summary>
+        /// 获取课程列表
+        /// </summary>
+        /// <param name="regForm">form</param>
+        /// <param name="type">课程类型，见Model.SY_HTTPURL_DEMAND_*</param>
+        /// <param name="page">页码</param>
+        /// <param name="nums">每页数量</param>
+        /// <param name="level">班级(画画 1小班 2中班 3大班)</param>
+        /// <param name="result">回调</param>
+        internal static void getDemandResource(Form regForm, string type, string page, string nums, string level, Action<RootEntity<List<DemandInfo>>> result)
+        {
+            Http.Post(Properties.Resources.host + "/index.php/App/Resource/getDemand").Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token, type = type, page = page, nums = nums, level = level })
+                .OnSuccess((result1) =>
+                {
+                    RootEntity<List<DemandInfo>> rootEntity = JsonClass.JsonDeserialize<RootEntity<List<DemandInfo>>>(result1);
+                    regForm.Invoke(result, rootEntity);
+                })//执行成功回调
+                .OnFail((WebException webexception) =>
+                {
+                    MessageBox.Show("连接服务器失败！", "错误！");
+                })//执行失败回调
+                .Go();//执行请求
+        }
+    }
+}

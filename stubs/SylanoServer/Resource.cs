@@ -1,0 +1,37 @@
+// Lessons, colour and shape games, colouring pictures and music: lists from the seed, each
+// picture, video and track a placeholder served under resourcesdata/.
+using System.Text.Json.Nodes;
+
+namespace SylanoServer
+{
+    public partial class Server
+    {
+        private void ResourceRoutes()
+        {
+            // type: demand_draw (level 1 small, 2 middle, 3 large), demand_math, demand_pinyin,
+            // demand_hanzi, demand_english.
+            routes["Resource/getDemand"] = request => List(request, P(request, "type") + "_" + P(request, "level"));
+        }
+
+        /// <summary>
+        /// One list of the seed's resources, a page of nums items (page 0 is the first).
+        /// </summary>
+        private JsonObject List(Dictionary<string, string> request, string key)
+        {
+            if (SignedIn(request, out JsonObject refusal) == null)
+            {
+                return refusal;
+            }
+            if (data["resources"][key] is not JsonArray list)
+            {
+                return Reply(1, "没有该资源", new JsonArray());
+            }
+            int.TryParse(P(request, "page"), out int page);
+            if (!int.TryParse(P(request, "nums"), out int nums) || nums <= 0)
+            {
+                nums = list.Count;
+            }
+            return Reply(0, "成功", new JsonArray(list.Skip(Math.Max(page, 0) * nums).Take(nums).Select(item => item.DeepClone()).ToArray()));
+        }
+    }
+}
