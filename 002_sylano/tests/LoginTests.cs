@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -17,7 +18,7 @@ namespace sylano.Tests
             Ui.Get<TextBox>(form, "textBoxMobile").Text = mobile;
             Ui.Get<TextBox>(form, "textBoxPassword").Text = password;
             Ui.Get<CheckBox>(form, "checkBoxRemember").Checked = remember;
-            Ui.Get<Button>(form, "buttonLogin").PerformClick();
+            Ui.Click(Ui.Get<Button>(form, "buttonLogin"));
             return form;
         }
 
@@ -29,7 +30,7 @@ namespace sylano.Tests
         {
             Ui.Messages.Clear();
             LoginForm form = Login(mobile, password);
-            Ui.WaitFor(() => form.DialogResult == DialogResult.OK && Ui.Messages.Count == 1);
+            Ui.WaitFor(() => form.DialogResult == DialogResult.OK && Ui.Messages.Any(m => m.StartsWith("发现新版本")));
             Ui.Messages.Clear();
         }
 
