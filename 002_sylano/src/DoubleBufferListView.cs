@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace sylano
@@ -11,6 +12,15 @@ namespace sylano
         {
             this.SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
             this.UpdateStyles();
+        }
+
+        /// <summary>
+        /// A list view cannot paint a transparent background: a transparent colour shows as white.
+        /// </summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value.A == 255 ? value : Color.White; }
         }
     }
 }

@@ -20,6 +20,9 @@ namespace sylano
             InitializeComponent();
             addPage("画画", Resources.sy_index_draw_normal, () => new DrawTypeForm(), (page) => ((DrawTypeForm)page).outLoadData());
             addPage("识字", Resources.sy_index_literacy_normal, () => new LiteracyForm(), (page) => ((LiteracyForm)page).outLoadData());
+            addPage("涂颜色", Resources.sy_play_paintcolor, () => new PaintTypeForm(), (page) => ((PaintTypeForm)page).outLoadData());
+            addPage("认颜色", Resources.sy_play_color, () => new RecognizeColorForm(), null);
+            addPage("认形状", Resources.sy_play_shape, () => new RecognizeShapeForm(), null);
             mineButton = addPage("我的", Resources.sy_index_mine_normal, () =>
             {
                 MainUser mainUser = new MainUser();

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Net;
-using System.Threading.Tasks;
+using System.Collections.Concurrent;
+using System.Threading;
 using System.Windows.Forms;
 using JumpKick.HttpLib;
 
@@ -12,9 +13,20 @@ namespace sylano
     public class ResourceFactory
     {
         /// <summary>
-        /// 图片按请求的顺序逐个下载，回调的顺序和请求的顺序相同
+        /// 图片按请求的顺序在一个后台线程上逐个下载，回调的顺序和请求的顺序相同
         /// </summary>
-        private static Task lastDownload = Task.FromResult(0);
+        private static BlockingCollection<Action> downloads = new BlockingCollection<Action>();
+
+        static ResourceFactory()
+        {
+            new Thread(() =>
+            {
+                foreach (Action download in downloads.GetConsumingEnumerable())
+                {
+                    download();
+                }
+            }) { IsBackground = true }.Start();
+        }
 
         /// <summary>
         /// 下载一张资源图片(地址相对于host_resourcesdata)，回调带回请求时的序号
@@ -25,13 +37,21 @@ namespace sylano
         /// <param name="result">回调</param>
         internal static void DownLoadImageLarge(Control control, string url, int count, Action<ImageEntitry> result)
         {
-            lastDownload = lastDownload.ContinueWith((task) =>
+            DownLoadImage(control, Properties.Resources.host_resourcesdata + url, count, result);
+        }
+
+        /// <summary>
+        /// 下载一张图片(完整地址)，回调带回请求时的序号
+        /// </summary>
+        internal static void DownLoadImage(Control control, string url, int count, Action<ImageEntitry> result)
+        {
+            downloads.Add(() =>
             {
                 try
                 {
                     using (WebClient client = new WebClient())
                     {
-                        Image image = Image.FromStream(new MemoryStream(client.DownloadData(Properties.Resources.host_resourcesdata + url)));
+                        Image image = Image.FromStream(new MemoryStream(client.DownloadData(url)));
                         control.Invoke(result, new ImageEntitry { count = count, image = image });
                     }
                 }
@@ -40,6 +60,24 @@ namespace sylano
                     //下载失败的图片不显示
                 }
             });
+        }
+
+        /// <summary>
+        /// 验证登录：账号在别处登录时code为5
+        /// </summary>
+        internal static void verifyIdentity(Form regForm, Action<RootEntity> result)
+        {
+            Http.Post(Properties.Resources.host + "/index.php/App/Resource/verifyIdentity").Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token })
+                .OnSuccess((result1) =>
+                {
+                    RootEntity rootEntity = JsonClass.JsonDeserialize<RootEntity>(result1);
+                    regForm.Invoke(result, rootEntity);
+                })//执行成功回调
+                .OnFail((WebException webexception) =>
+                {
+                    MessageBox.Show("连接服务器失败！", "错误！");
+                })//执行失败回调
+                .Go();//执行请求
         }
 
         /// <summary>

@@ -73,7 +73,7 @@ namespace sylano
             {
                 return;
             }
-            ThreadPool.QueueUserWorkItem((state) =>
+            new Thread(() =>
             {
                 try
                 {
@@ -87,7 +87,7 @@ namespace sylano
                 {
                     //下载失败时保留原来的图片
                 }
-            });
+            }) { IsBackground = true }.Start();
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace sylano
         internal static void uploadImage(Form regForm, string fileName, Action<RootEntity<UploadEntity>> result)
         {
             string url = Properties.Resources.host + "/index.php/App/Personne/upload?uid=" + Program.userinfo.key_id + "&token=" + Program.userinfo.token;
-            ThreadPool.QueueUserWorkItem((state) =>
+            new Thread(() =>
             {
                 try
                 {
@@ -145,7 +145,7 @@ namespace sylano
                 {
                     MessageBox.Show("连接服务器失败！", "错误！");
                 }
-            });
+            }) { IsBackground = true }.Start();
         }
 
         /// <summary>

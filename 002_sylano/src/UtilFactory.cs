@@ -10,7 +10,7 @@ namespace sylano
         /// 家长控制的模块(1软件 2画画 3识字 4练习 5玩中学)在ParentControlEntry里的字段前缀和名称
         /// </summary>
         public static string[] parentModules = { "software", "draw", "literacy", "practice", "play" };
-        public static string[] parentModuleNames = { "软件控制", "生活画画", "识字认词", "练习巩固", "玩中学中长" };
+        public static string[] parentModuleNames = { "软件", "画画", "识字", "练习", "玩中学" };
 
         /// <summary>
         /// 充值解锁：选择解锁范围并支付，支付成功返回true
@@ -56,6 +56,52 @@ namespace sylano
             }
             Program.parentInfo = result.data;
             form.DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// 打开玩中学的播放窗口，除非家长控制限制了玩中学模块(或整个软件)：不在固定时间段内，
+        /// 或者当天的时长已经用完，并且没有该模块的解锁文件；这时告诉孩子原因
+        /// </summary>
+        public static void checkPlayParentControl(Form form)
+        {
+            string refusal = parentControlRefusal(Model.SY_PARENT_CLT_PLAY, Program.playUlockFilename, Program.playDuration)
+                ?? parentControlRefusal(Model.SY_PARENT_CLT_SOFTWARE, Program.softwareUlockFilename, Program.softwareDuration);
+            if (refusal != null)
+            {
+                MessageBox.Show(refusal, "提示！");
+                form.Dispose();
+                return;
+            }
+            using (form)
+            {
+                form.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// 某个模块被家长控制拒绝的原因，没有拒绝时为null
+        /// </summary>
+        private static string parentControlRefusal(int model, string unlockFilename, int minutesLeft)
+        {
+            if (Program.parentInfo.status != "1" || parentField(model, "status") != "1" || File.Exists(unlockFilename))
+            {
+                return null;
+            }
+            string name = parentModuleNames[model - 1];
+            if (parentField(model, "style") == "1")
+            {
+                TimeSpan start, end, now = DateTime.Now.TimeOfDay;
+                if (TimeSpan.TryParse(parentField(model, "start_time"), out start) && TimeSpan.TryParse(parentField(model, "end_time"), out end) && now >= start && now <= end)
+                {
+                    return null;
+                }
+                return "现在不在" + name + "的使用时间内，找爸爸妈妈帮忙吧！";
+            }
+            if (minutesLeft > 0)
+            {
+                return null;
+            }
+            return "今天" + name + "的使用时长已经用完了，找爸爸妈妈帮忙吧！";
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 // Replacement of JumpKick.HttpLib, written from sylano's calls:
 // Http.Get/Post(url).Form(obj).OnSuccess(Action<string>).OnFail(Action<WebException>).Go().
-// Real HTTP on a background thread; the callbacks run on that thread.
+// Real HTTP on a thread of its own for each request (callbacks that wait for a busy UI thread
+// then hold no pool thread); the callbacks run on that thread.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -66,7 +67,7 @@ namespace JumpKick.HttpLib
 
         public void Go()
         {
-            ThreadPool.QueueUserWorkItem(state => Send());
+            new Thread(Send) { IsBackground = true }.Start();
         }
 
         private void Send()

@@ -11,6 +11,12 @@ namespace SylanoServer
             // type: demand_draw (level 1 small, 2 middle, 3 large), demand_math, demand_pinyin,
             // demand_hanzi, demand_english.
             routes["Resource/getDemand"] = request => List(request, P(request, "type") + "_" + P(request, "level"));
+            // Colour and shape lessons and colouring pictures, with their LAYERS: one
+            // "colour,shape,x,y,sound" per layer, ";" between layers.
+            routes["Resource/getRecognizeColor"] = request => List(request, "recolor_" + P(request, "level"));
+            routes["Resource/getRecognizeShape"] = request => List(request, "reshape_" + P(request, "level"));
+            routes["Resource/getPaintColor"] = request => List(request, "paint_" + P(request, "level"));
+            routes["Resource/verifyIdentity"] = request => SignedIn(request, out JsonObject refusal) == null ? refusal : Reply(0, "成功");
         }
 
         /// <summary>

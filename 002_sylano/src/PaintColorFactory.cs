@@ -1,0 +1,49 @@
+using System;
+using System.Net;
+using System.Windows.Forms;
+using JumpKick.HttpLib;
+
+namespace sylano
+{
+    public class PaintColorFactory
+    {
+        /// <summary>
+        /// 获取认颜色的课程
+        /// </summary>
+        internal static void getRecognizeColorResource(Form regForm, string page, string nums, string level, Action<ListEntity<PaintColorInfoEntity>> result)
+        {
+            getResource(regForm, "getRecognizeColor", page, nums, level, result);
+        }
+
+        /// <summary>
+        /// 获取认形状的课程
+        /// </summary>
+        internal static void getRecognizeShapeResource(Form regForm, string page, string nums, string level, Action<ListEntity<PaintColorInfoEntity>> result)
+        {
+            getResource(regForm, "getRecognizeShape", page, nums, level, result);
+        }
+
+        /// <summary>
+        /// 获取涂颜色的图片
+        /// </summary>
+        internal static void getPaintColorResource(Form regForm, string page, string nums, string level, Action<ListEntity<PaintColorInfoEntity>> result)
+        {
+            getResource(regForm, "getPaintColor", page, nums, level, result);
+        }
+
+        private static void getResource(Form regForm, string action, string page, string nums, string level, Action<ListEntity<PaintColorInfoEntity>> result)
+        {
+            Http.Post(Properties.Resources.host + "/index.php/App/Resource/" + action).Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token, page = page, nums = nums, level = level })
+                .OnSuccess((result1) =>
+                {
+                    ListEntity<PaintColorInfoEntity> listEntity = JsonClass.JsonDeserialize<ListEntity<PaintColorInfoEntity>>(result1);
+                    regForm.Invoke(result, listEntity);
+                })//执行成功回调
+                .OnFail((WebException webexception) =>
+                {
+                    MessageBox.Show("连接服务器失败！", "错误！");
+                })//执行失败回调
+                .Go();//执行请求
+        }
+    }
+}
