@@ -23,6 +23,7 @@ namespace sylano
             addPage("涂颜色", Resources.sy_play_paintcolor, () => new PaintTypeForm(), (page) => ((PaintTypeForm)page).outLoadData());
             addPage("认颜色", Resources.sy_play_color, () => new RecognizeColorForm(), null);
             addPage("认形状", Resources.sy_play_shape, () => new RecognizeShapeForm(), null);
+            addPage("音乐", Resources.sy_title_music, () => new MusicForm(), null);
             mineButton = addPage("我的", Resources.sy_index_mine_normal, () =>
             {
                 MainUser mainUser = new MainUser();

@@ -16,7 +16,42 @@ namespace SylanoServer
             routes["Resource/getRecognizeColor"] = request => List(request, "recolor_" + P(request, "level"));
             routes["Resource/getRecognizeShape"] = request => List(request, "reshape_" + P(request, "level"));
             routes["Resource/getPaintColor"] = request => List(request, "paint_" + P(request, "level"));
+            routes["Resource/getSleepMusic"] = request => List(request, "sleep_" + P(request, "level"));
+            routes["Resource/getSongMusic"] = request => List(request, "song_" + P(request, "level"));
+            routes["Resource/getNurserMusic"] = request => List(request, "nurser_" + P(request, "level"));
             routes["Resource/verifyIdentity"] = request => SignedIn(request, out JsonObject refusal) == null ? refusal : Reply(0, "成功");
+        }
+
+        /// <summary>
+        /// A silent WAV (8 kHz, 8 bit, mono) as long as the seed's DURATION ("mm:ss") of the
+        /// track at path, or null for a path that is no track.
+        /// </summary>
+        private byte[] Track(string path)
+        {
+            JsonNode track = ((JsonObject)data["resources"]).SelectMany(list => list.Value.AsArray())
+                .FirstOrDefault(item => "/resourcesdata/" + S(item, "URL") == path && S(item, "DURATION") != "");
+            if (track == null)
+            {
+                return null;
+            }
+            string[] parts = S(track, "DURATION").Split(':');
+            int length = (int.Parse(parts[0]) * 60 + int.Parse(parts[1])) * 8000;
+            using var stream = new MemoryStream();
+            using var writer = new BinaryWriter(stream);
+            writer.Write("RIFF"u8.ToArray());
+            writer.Write(36 + length);
+            writer.Write("WAVEfmt "u8.ToArray());
+            writer.Write(16);
+            writer.Write((short)1);
+            writer.Write((short)1);
+            writer.Write(8000);
+            writer.Write(8000);
+            writer.Write((short)1);
+            writer.Write((short)8);
+            writer.Write("data"u8.ToArray());
+            writer.Write(length);
+            writer.Write(Enumerable.Repeat((byte)128, length).ToArray());
+            return stream.ToArray();
         }
 
         /// <summary>

@@ -47,6 +47,11 @@ namespace SylanoServer
                     return upload;
                 }
             }
+            byte[] track = Track(path);
+            if (track != null)
+            {
+                return track;
+            }
             string extension = Path.GetExtension(path).ToLowerInvariant();
             if (extension is ".png" or ".jpg" or ".jpeg" or ".gif" or ".bmp")
             {
