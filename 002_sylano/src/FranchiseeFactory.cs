@@ -191,17 +191,7 @@ namespace sylano
         /// <param name="result">结果</param>
         internal static void getMoney(Form regForm, Action<RootEntity<Entity.MoneyEntity>> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Pay/getMoney").Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token })
-                .OnSuccess((result2) =>
-                {
-                    RootEntity<Entity.MoneyEntity> rootEntity = JsonClass.JsonDeserialize<RootEntity<Entity.MoneyEntity>>(result2);
-                    regForm.Invoke(result, rootEntity);
-                })//执行成功回调
-                .OnFail((WebException webexception) =>
-                {
-                    MessageBox.Show("连接服务器失败！", "错误！");
-                })//执行失败回调
-                .Go();//执行请求
+            UserFactory.post(regForm, "Pay/getMoney", new { uid = Program.userinfo.key_id, token = Program.userinfo.token }, result);
         }
 
         /// <summary>
@@ -212,17 +202,7 @@ namespace sylano
         /// <param name="result">结果</param>
         internal static void getAloneMoney(Form regForm, string sy_model, Action<RootEntity<Entity.AloneMoneyEntity>> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Pay/getAloneMoney").Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token, sy_model = sy_model })
-                .OnSuccess((result2) =>
-                {
-                    RootEntity<Entity.AloneMoneyEntity> rootEntity = JsonClass.JsonDeserialize<RootEntity<Entity.AloneMoneyEntity>>(result2);
-                    regForm.Invoke(result, rootEntity);
-                })//执行成功回调
-                .OnFail((WebException webexception) =>
-                {
-                    MessageBox.Show("连接服务器失败！", "错误！");
-                })//执行失败回调
-                .Go();//执行请求
+            UserFactory.post(regForm, "Pay/getAloneMoney", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, sy_model = sy_model }, result);
         }
 
         internal static void testPay(Form regForm, string payAcc, string rechargeType1, Action<RootEntity<UserInfoEntitiy>> result)

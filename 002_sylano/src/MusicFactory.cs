@@ -1,7 +1,5 @@
 using System;
-using System.Net;
 using System.Windows.Forms;
-using JumpKick.HttpLib;
 
 namespace sylano
 {
@@ -33,17 +31,7 @@ namespace sylano
 
         private static void getMusic(Form regForm, string action, string page, string nums, string level, Action<ListEntity<MusicEntriy>> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Resource/" + action).Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token, page = page, nums = nums, level = level })
-                .OnSuccess((result1) =>
-                {
-                    ListEntity<MusicEntriy> listEntity = JsonClass.JsonDeserialize<ListEntity<MusicEntriy>>(result1);
-                    regForm.Invoke(result, listEntity);
-                })//执行成功回调
-                .OnFail((WebException webexception) =>
-                {
-                    MessageBox.Show("连接服务器失败！", "错误！");
-                })//执行失败回调
-                .Go();//执行请求
+            UserFactory.post(regForm, "Resource/" + action, new { uid = Program.userinfo.key_id, token = Program.userinfo.token, page = page, nums = nums, level = level }, result);
         }
     }
 }

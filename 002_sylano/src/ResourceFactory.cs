@@ -6,7 +6,6 @@ using System.Net;
 using System.Collections.Concurrent;
 using System.Threading;
 using System.Windows.Forms;
-using JumpKick.HttpLib;
 
 namespace sylano
 {
@@ -67,17 +66,7 @@ namespace sylano
         /// </summary>
         internal static void verifyIdentity(Form regForm, Action<RootEntity> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Resource/verifyIdentity").Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token })
-                .OnSuccess((result1) =>
-                {
-                    RootEntity rootEntity = JsonClass.JsonDeserialize<RootEntity>(result1);
-                    regForm.Invoke(result, rootEntity);
-                })//执行成功回调
-                .OnFail((WebException webexception) =>
-                {
-                    MessageBox.Show("连接服务器失败！", "错误！");
-                })//执行失败回调
-                .Go();//执行请求
+            UserFactory.post(regForm, "Resource/verifyIdentity", new { uid = Program.userinfo.key_id, token = Program.userinfo.token }, result);
         }
 
         /// <summary>
@@ -91,17 +80,7 @@ namespace sylano
         /// <param name="result">回调</param>
         internal static void getDemandResource(Form regForm, string type, string page, string nums, string level, Action<RootEntity<List<DemandInfo>>> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Resource/getDemand").Form(new { uid = Program.userinfo.key_id, token = Program.userinfo.token, type = type, page = page, nums = nums, level = level })
-                .OnSuccess((result1) =>
-                {
-                    RootEntity<List<DemandInfo>> rootEntity = JsonClass.JsonDeserialize<RootEntity<List<DemandInfo>>>(result1);
-                    regForm.Invoke(result, rootEntity);
-                })//执行成功回调
-                .OnFail((WebException webexception) =>
-                {
-                    MessageBox.Show("连接服务器失败！", "错误！");
-                })//执行失败回调
-                .Go();//执行请求
+            UserFactory.post(regForm, "Resource/getDemand", new { uid = Program.userinfo.key_id, token = Program.userinfo.token, type = type, page = page, nums = nums, level = level }, result);
         }
     }
 }

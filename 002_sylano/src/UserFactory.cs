@@ -13,7 +13,7 @@ namespace sylano
         /// <summary>
         /// POST到index.php/App/后的接口，把返回的json转换成T后在regForm的线程上回调
         /// </summary>
-        private static void post<T>(Form regForm, string action, object form, Action<T> result)
+        internal static void post<T>(Form regForm, string action, object form, Action<T> result)
         {
             Http.Post(Properties.Resources.host + "/index.php/App/" + action).Form(form)
                 .OnSuccess((result1) =>
