@@ -13,7 +13,7 @@ namespace sylano
     public partial class IndexForm : Form
     {
         private List<Form> pages = new List<Form>();
-        private SkinButton mineButton;
+        private Action showMine;
 
         public IndexForm()
         {
@@ -24,7 +24,7 @@ namespace sylano
             addPage("认颜色", Resources.sy_play_color, () => new RecognizeColorForm(), null);
             addPage("认形状", Resources.sy_play_shape, () => new RecognizeShapeForm(), null);
             addPage("音乐", Resources.sy_title_music, () => new MusicForm(), null);
-            mineButton = addPage("我的", Resources.sy_index_mine_normal, () =>
+            showMine = addPage("我的", Resources.sy_index_mine_normal, () =>
             {
                 MainUser mainUser = new MainUser();
                 mainUser.manageParentCtr += manageParentTimer;
@@ -33,9 +33,9 @@ namespace sylano
         }
 
         /// <summary>
-        /// 添加导航按钮：第一次点击时创建页面，以后点击时刷新(有刷新方法的页面)
+        /// 添加导航按钮：第一次点击时创建页面，以后点击时刷新(有刷新方法的页面)；返回打开该页面的方法
         /// </summary>
-        private SkinButton addPage(string text, Image image, Func<Form> create, Action<Form> refresh)
+        private Action addPage(string text, Image image, Func<Form> create, Action<Form> refresh)
         {
             SkinButton button = new SkinButton();
             button.BackColor = Color.Transparent;
@@ -50,7 +50,7 @@ namespace sylano
             button.Text = text;
             button.TextImageRelation = TextImageRelation.ImageAboveText;
             Form page = null;
-            button.Click += (sender, e) =>
+            Action open = () =>
             {
                 if (page == null)
                 {
@@ -77,8 +77,9 @@ namespace sylano
                     other.Invalidate();
                 }
             };
+            button.Click += (sender, e) => open();
             this.flowLayoutPanelNav.Controls.Add(button);
-            return button;
+            return open;
         }
 
         private void IndexForm_Load(object sender, EventArgs e)
@@ -100,7 +101,7 @@ namespace sylano
                 }
             }
             //首先显示"我的"
-            this.mineButton.PerformClick();
+            showMine();
         }
 
         /// <summary>

@@ -51,12 +51,13 @@ namespace sylano
                     using (WebClient client = new WebClient())
                     {
                         Image image = Image.FromStream(new MemoryStream(client.DownloadData(url)));
-                        control.Invoke(result, new ImageEntitry { count = count, image = image });
+                        // BeginInvoke keeps the downloads going while the window is busy.
+                        control.BeginInvoke(result, new ImageEntitry { count = count, image = image });
                     }
                 }
-                catch (WebException)
+                catch (Exception)
                 {
-                    //下载失败的图片不显示
+                    //下载失败或窗口已关闭时不显示
                 }
             });
         }

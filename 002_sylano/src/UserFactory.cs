@@ -80,12 +80,12 @@ namespace sylano
                     using (WebClient client = new WebClient())
                     {
                         Image image = Image.FromStream(new MemoryStream(client.DownloadData(Properties.Resources.host_res + url)));
-                        regForm.Invoke(result, image);
+                        regForm.BeginInvoke(result, image);
                     }
                 }
-                catch (WebException)
+                catch (Exception)
                 {
-                    //下载失败时保留原来的图片
+                    //下载失败或窗口已关闭时保留原来的图片
                 }
             }) { IsBackground = true }.Start();
         }

@@ -33,10 +33,10 @@ namespace sylano.Tests
                 LoginTests.SignIn("13900000010");
                 Feedback form = new Feedback();
                 form.Show();
-                Ui.Get<Button>(form, "buttonSend").PerformClick();
+                Ui.Click(Ui.Get<Button>(form, "buttonSend"));
                 Assert.Equal(new[] { "请输入反馈内容" }, Ui.Messages);
                 Ui.Get<TextBox>(form, "textBoxContent").Text = "希望增加更多儿歌";
-                Ui.Get<Button>(form, "buttonSend").PerformClick();
+                Ui.Click(Ui.Get<Button>(form, "buttonSend"));
                 Ui.WaitFor(() => form.IsDisposed);
                 Assert.Contains("反馈成功，谢谢您的意见！", Ui.Messages);
                 Assert.Equal("希望增加更多儿歌", LastLog("意见反馈 13900000010: "));
@@ -60,7 +60,7 @@ namespace sylano.Tests
                 Ui.Call(form, "uploadHeader", file);
                 Ui.WaitFor(() => Ui.Get<PictureBox>(form, "pictureBoxHeader").Image?.Width == 3);
                 Ui.Get<TextBox>(form, "textBoxName").Text = "王老师";
-                Ui.Get<Button>(form, "buttonSave").PerformClick();
+                Ui.Click(Ui.Get<Button>(form, "buttonSave"));
                 Ui.WaitFor(() => changed != null);
                 Assert.Equal("王老师", changed.name);
                 Assert.StartsWith("upload/head/3_", Program.userinfo.heard_img);
@@ -78,10 +78,10 @@ namespace sylano.Tests
                 SetPetNameForm form = new SetPetNameForm();
                 form.Show();
                 Ui.Get<TextBox>(form, "textBoxName").Text = " ";
-                Ui.Get<Button>(form, "buttonOK").PerformClick();
+                Ui.Click(Ui.Get<Button>(form, "buttonOK"));
                 Assert.Equal(new[] { "请输入昵称" }, Ui.Messages);
                 Ui.Get<TextBox>(form, "textBoxName").Text = "乐乐";
-                Ui.Get<Button>(form, "buttonOK").PerformClick();
+                Ui.Click(Ui.Get<Button>(form, "buttonOK"));
                 Ui.WaitFor(() => form.DialogResult == DialogResult.OK);
                 Program.userinfo.name = null;
                 Ui.RefreshUser();
@@ -124,24 +124,24 @@ namespace sylano.Tests
                     Ui.Get<TextBox>(form, "textBoxPassword").Text = "654321";
                 }
                 Fill("13900000011", "", "");
-                Ui.Get<Button>(form, "buttonCode").PerformClick();
+                Ui.Click(Ui.Get<Button>(form, "buttonCode"));
                 Ui.WaitFor(() => Ui.Messages.Contains("验证码已发送"));
                 Fill("13900000011", LastLog("验证码 13900000011: "), "");
-                Ui.Get<Button>(form, "buttonAdd").PerformClick();
+                Ui.Click(Ui.Get<Button>(form, "buttonAdd"));
                 Assert.Contains("请填写完整信息", Ui.Messages);
                 Fill("13900000011", LastLog("验证码 13900000011: "), "小新");
-                Ui.Get<Button>(form, "buttonAdd").PerformClick();
+                Ui.Click(Ui.Get<Button>(form, "buttonAdd"));
                 Ui.WaitFor(() => Ui.Messages.Contains("该手机号已注册"));
 
                 Fill("13900000099", "", "小新");
-                Ui.Get<Button>(form, "buttonCode").PerformClick();
+                Ui.Click(Ui.Get<Button>(form, "buttonCode"));
                 Ui.WaitFor(() => Ui.Messages.Count(m => m == "验证码已发送") == 2);
                 string code = LastLog("验证码 13900000099: ");
                 Fill("13900000099", code == "123456" ? "654321" : "123456", "小新");
-                Ui.Get<Button>(form, "buttonAdd").PerformClick();
+                Ui.Click(Ui.Get<Button>(form, "buttonAdd"));
                 Ui.WaitFor(() => Ui.Messages.Contains("验证码错误"));
                 Fill("13900000099", code, "小新");
-                Ui.Get<Button>(form, "buttonAdd").PerformClick();
+                Ui.Click(Ui.Get<Button>(form, "buttonAdd"));
                 Ui.WaitFor(() => form.IsDisposed);
                 Assert.Contains("添加成功", Ui.Messages);
 

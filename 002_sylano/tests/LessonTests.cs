@@ -18,7 +18,7 @@ namespace sylano.Tests
             LoginTests.SignIn(mobile);
             IndexForm home = (IndexForm)Program.mainWindow();
             home.Show();
-            Ui.Get<FlowLayoutPanel>(home, "flowLayoutPanelNav").Controls.OfType<SkinButton>().Single(b => b.Text == nav).PerformClick();
+            Ui.Click(Ui.Get<FlowLayoutPanel>(home, "flowLayoutPanelNav").Controls.OfType<SkinButton>().Single(b => b.Text == nav));
             return Ui.Get<Panel>(home, "panelPage").Controls.OfType<T>().Single();
         }
 

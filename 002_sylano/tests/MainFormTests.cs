@@ -121,7 +121,7 @@ namespace sylano.Tests
                 Assert.Equal(new[] { "50.00" }, Rows(list));
                 Assert.Equal("合计：50.00元", Ui.Get<Label>(detail, "labelSum").Text);
 
-                Ui.Get<SkinButton>(form, "skinButton会员管理").PerformClick();
+                Ui.Click(Ui.Get<SkinButton>(form, "skinButton会员管理"));
                 Assert.False(detail.Visible);
                 Assert.True(Ui.Get<SkinTabControl>(form, "skinTabControl3").Visible);
             });
@@ -186,7 +186,11 @@ namespace sylano.Tests
                 RootEntity sent = null;
                 UserFactory.sendCode(form, "13700000001", r => sent = r);
                 Ui.WaitFor(() => sent != null);
-                string code = server.Log.Last(line => line != null && line.StartsWith("验证码 13700000001: ")).Split(' ').Last();
+                string code;
+                lock (server.Log)
+                {
+                    code = server.Log.Last(line => line != null && line.StartsWith("验证码 13700000001: ")).Split(' ').Last();
+                }
                 RootEntity<UserInfoEntitiy> added = null;
                 FranchiseeFactory.addAllianceBusiness(form, "13700000001", code, "111111", "浏阳市集里街道", "430181", "", "周杰", r => added = r);
                 Ui.WaitFor(() => added != null);

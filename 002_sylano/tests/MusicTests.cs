@@ -16,7 +16,7 @@ namespace sylano.Tests
             LoginTests.SignIn(mobile);
             IndexForm home = (IndexForm)Program.mainWindow();
             home.Show();
-            Ui.Get<FlowLayoutPanel>(home, "flowLayoutPanelNav").Controls.OfType<SkinButton>().Single(b => b.Text == "音乐").PerformClick();
+            Ui.Click(Ui.Get<FlowLayoutPanel>(home, "flowLayoutPanelNav").Controls.OfType<SkinButton>().Single(b => b.Text == "音乐"));
             return Ui.Get<Panel>(home, "panelPage").Controls.OfType<MusicForm>().Single();
         }
 

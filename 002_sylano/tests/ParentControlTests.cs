@@ -80,7 +80,7 @@ namespace sylano.Tests
         {
             lock (server.Log)
             {
-                return server.Log.Last(line => line != null && line.StartsWith("剩余时长 " + mobile)).Split(' ').Last();
+                return server.Log.LastOrDefault(line => line != null && line.StartsWith("剩余时长 " + mobile))?.Split(' ').Last();
             }
         }
 
@@ -160,8 +160,7 @@ namespace sylano.Tests
                 Ui.Click(Box(panel, "userCheckBoxPlay"));
                 Assert.Equal(30, Program.playDuration);
                 Assert.Equal(new[] { 1 }, timerSwitches);
-                Ui.WaitFor(() => server.Log.Any(line => line != null && line.StartsWith("剩余时长 13900000015 play")));
-                Assert.Equal("30", LeaveTimeLog("13900000015"));
+                Ui.WaitFor(() => LeaveTimeLog("13900000015") == "30");
 
                 Program.playDuration = 20;
                 Ui.OnDialog(f =>
