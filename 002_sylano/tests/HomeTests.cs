@@ -17,7 +17,9 @@ namespace sylano.Tests
             LoginTests.SignIn(mobile);
             home = (IndexForm)Program.mainWindow();
             home.Show();
-            MainUser mine = Ui.Get<Panel>(home, "panelPage").Controls.OfType<MainUser>().Single();
+            Panel pages = Ui.Get<Panel>(home, "panelPage");
+            Ui.WaitFor(() => pages.Controls.OfType<MainUser>().Any());
+            MainUser mine = pages.Controls.OfType<MainUser>().Single();
             Ui.WaitFor(() => Ui.Get<Label>(mine, "label_name").Text != "用户名");
             return mine;
         }

@@ -128,16 +128,26 @@ namespace sylano.Tests
                 }
                 finally
                 {
-                    // Replies still on their way are handled before their forms go.
-                    Pump(300);
-                    whenTimers.ForEach(timer => timer.Dispose());
-                    whenTimers.Clear();
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    try
                     {
-                        form.Close();
-                        form.Dispose();
+                        // Replies still on their way are handled before their forms go.
+                        Pump(300);
+                        whenTimers.ForEach(timer => timer.Dispose());
+                        whenTimers.Clear();
+                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                        {
+                            form.Close();
+                            form.Dispose();
+                        }
                     }
-                    done.Set();
+                    catch (Exception e)
+                    {
+                        failure = failure ?? e;
+                    }
+                    finally
+                    {
+                        done.Set();
+                    }
                 }
             });
             if (!done.WaitOne(90000))
