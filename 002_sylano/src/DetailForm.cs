@@ -35,12 +35,6 @@ namespace sylano
         /// </summary>
         public void setIndex(int index)
         {
-            // The reply comes back through Invoke, which needs this form's handle even while the
-            // form is still hidden.
-            if (!this.IsHandleCreated)
-            {
-                this.CreateHandle();
-            }
             this.index = index;
             this.labelTitle.Text = index == 0 ? "我的佣金" : "已发放";
             this.listViewDetail.Columns.Clear();

@@ -40,10 +40,11 @@ namespace sylano
         }
 
         /// <summary>
-        /// 下载一张图片(完整地址)，回调带回请求时的序号
+        /// 下载一张图片(完整地址)，在调用者的线程上回调并带回请求时的序号
         /// </summary>
         internal static void DownLoadImage(Control control, string url, int count, Action<ImageEntitry> result)
         {
+            SynchronizationContext context = SynchronizationContext.Current;
             downloads.Add(() =>
             {
                 try
@@ -51,13 +52,18 @@ namespace sylano
                     using (WebClient client = new WebClient())
                     {
                         Image image = Image.FromStream(new MemoryStream(client.DownloadData(url)));
-                        // BeginInvoke keeps the downloads going while the window is busy.
-                        control.BeginInvoke(result, new ImageEntitry { count = count, image = image });
+                        context.Post((state) =>
+                        {
+                            if (!control.IsDisposed)
+                            {
+                                result(new ImageEntitry { count = count, image = image });
+                            }
+                        }, null);
                     }
                 }
-                catch (Exception)
+                catch (WebException)
                 {
-                    //下载失败或窗口已关闭时不显示
+                    //下载失败的图片不显示
                 }
             });
         }

@@ -19,7 +19,11 @@ namespace sylano
                 .OnSuccess((result1) =>
                 {
                     T rootEntity = JsonClass.JsonDeserialize<T>(result1);
-                    regForm.Invoke(result, rootEntity);
+                    // A window closed in the meantime takes no reply.
+                    if (!regForm.IsDisposed)
+                    {
+                        regForm.Invoke(result, rootEntity);
+                    }
                 })//执行成功回调
                 .OnFail((WebException webexception) =>
                 {
@@ -73,6 +77,7 @@ namespace sylano
             {
                 return;
             }
+            SynchronizationContext context = SynchronizationContext.Current;
             new Thread(() =>
             {
                 try
@@ -80,12 +85,18 @@ namespace sylano
                     using (WebClient client = new WebClient())
                     {
                         Image image = Image.FromStream(new MemoryStream(client.DownloadData(Properties.Resources.host_res + url)));
-                        regForm.BeginInvoke(result, image);
+                        context.Post((state) =>
+                        {
+                            if (!regForm.IsDisposed)
+                            {
+                                result(image);
+                            }
+                        }, null);
                     }
                 }
-                catch (Exception)
+                catch (WebException)
                 {
-                    //下载失败或窗口已关闭时保留原来的图片
+                    //下载失败时保留原来的图片
                 }
             }) { IsBackground = true }.Start();
         }
@@ -130,6 +141,7 @@ namespace sylano
         internal static void uploadImage(Form regForm, string fileName, Action<RootEntity<UploadEntity>> result)
         {
             string url = Properties.Resources.host + "/index.php/App/Personne/upload?uid=" + Program.userinfo.key_id + "&token=" + Program.userinfo.token;
+            SynchronizationContext context = SynchronizationContext.Current;
             new Thread(() =>
             {
                 try
@@ -138,12 +150,18 @@ namespace sylano
                     {
                         string result1 = System.Text.Encoding.UTF8.GetString(client.UploadFile(url, "POST", fileName));
                         RootEntity<UploadEntity> rootEntity = JsonClass.JsonDeserialize<RootEntity<UploadEntity>>(result1);
-                        regForm.Invoke(result, rootEntity);
+                        context.Post((state) =>
+                        {
+                            if (!regForm.IsDisposed)
+                            {
+                                result(rootEntity);
+                            }
+                        }, null);
                     }
                 }
                 catch (WebException)
                 {
-                    MessageBox.Show("连接服务器失败！", "错误！");
+                    context.Post((state) => MessageBox.Show("连接服务器失败！", "错误！"), null);
                 }
             }) { IsBackground = true }.Start();
         }

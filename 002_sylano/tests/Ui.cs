@@ -87,6 +87,8 @@ namespace sylano.Tests
         {
             Thread thread = new Thread(() =>
             {
+                // An exception in a handler fails the test instead of opening Mono's error dialog.
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
                 poster = new Control();
                 poster.CreateControl();
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };

@@ -1,7 +1,8 @@
 // Replacement of JumpKick.HttpLib, written from sylano's calls:
 // Http.Get/Post(url).Form(obj).OnSuccess(Action<string>).OnFail(Action<WebException>).Go().
-// Real HTTP on a thread of its own for each request (callbacks that wait for a busy UI thread
-// then hold no pool thread); the callbacks run on that thread.
+// Real HTTP on a thread of its own for each request; OnSuccess and OnFail run on the
+// synchronization context of the thread that called Go (the UI thread of a form), else on the
+// request's thread.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -67,10 +68,11 @@ namespace JumpKick.HttpLib
 
         public void Go()
         {
-            new Thread(Send) { IsBackground = true }.Start();
+            SynchronizationContext context = SynchronizationContext.Current;
+            new Thread(() => Send(context)) { IsBackground = true }.Start();
         }
 
-        private void Send()
+        private void Send(SynchronizationContext context)
         {
             string body;
             try
@@ -95,10 +97,22 @@ namespace JumpKick.HttpLib
             }
             catch (WebException e)
             {
-                fail(e);
+                Deliver(context, () => fail(e));
                 return;
             }
-            success(body);
+            Deliver(context, () => success(body));
+        }
+
+        private static void Deliver(SynchronizationContext context, Action callback)
+        {
+            if (context == null)
+            {
+                callback();
+            }
+            else
+            {
+                context.Post(state => callback(), null);
+            }
         }
     }
 }
