@@ -36,7 +36,7 @@ namespace SylanoServer
         }
 
         /// <summary>
-        /// An uploaded file, else a placeholder for any picture or sound path.
+        /// An uploaded file, else a silent track of a seeded length, else a placeholder for any picture or sound path.
         /// </summary>
         public byte[] Download(string path)
         {
