@@ -15,7 +15,7 @@ namespace sylano
         }
 
         /// <summary>
-        /// A list view cannot paint a transparent background: a transparent colour shows as white.
+        /// ListView不能画透明背景，透明色按白色显示
         /// </summary>
         public override Color BackColor
         {

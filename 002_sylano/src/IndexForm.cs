@@ -56,7 +56,7 @@ namespace sylano
                 {
                     page = create();
                     page.FormBorderStyle = FormBorderStyle.None;
-                    // A form must stop being top-level before it can be added to a panel.
+                    // 窗体不是顶级窗体后才能加到panel里
                     page.TopLevel = false;
                     page.Dock = DockStyle.Fill;
                     this.panelPage.Controls.Add(page);

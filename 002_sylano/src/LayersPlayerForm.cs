@@ -86,7 +86,7 @@ namespace sylano
             int asked = pos;
             ResourceFactory.DownLoadImage(this, header + lesson.BGIMGURL, pos, (result) =>
             {
-                // A picture of a lesson left in the meantime is not shown.
+                // 图片下载完时已经换了课程，就不显示
                 if (result.count == asked && asked == pos)
                 {
                     background = result.image;

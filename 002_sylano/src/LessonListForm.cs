@@ -74,7 +74,7 @@ namespace sylano
 
         private void loadData()
         {
-            // An unpaid level loads nothing.
+            // 没有充值的级别不加载
             if (!judgeState())
             {
                 return;
@@ -93,7 +93,7 @@ namespace sylano
                     imageListLesson.Images.Clear();
                     for (int i = 0; i < sy_list.Count; i++)
                     {
-                        // The pictures arrive in the order asked, so item i is lesson i.
+                        // 图片按请求的顺序返回，第i项就是第i课
                         ResourceFactory.DownLoadImageLarge(this.listViewLesson, sy_list[i].img_url, i, (result1) =>
                         {
                             listViewLesson.BeginUpdate();
@@ -111,7 +111,7 @@ namespace sylano
         #region 显示课程
         private void showLesson(int pos)
         {
-            // The module switch must be "1". Otherwise the child is told to ask a parent.
+            // 模块开关不是"1"时提示找爸爸妈妈
             if (modelStatus() != "1")
             {
                 MessageBox.Show("模块控制已开启，找爸爸妈妈帮忙吧！", "提示！");

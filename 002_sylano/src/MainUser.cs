@@ -58,7 +58,7 @@ namespace sylano
                 panel2.Controls.Add(infoForm);
                 infoForm.Show();
             }
-            // Loaded once the panel or infoForm exists: showing them can already run the reply.
+            // panel或infoForm创建后再加载数据，显示窗口时可能已经执行回调
             loadData();
 
             this.MainUser_SizeChanged(null, null);

@@ -56,7 +56,7 @@ namespace sylano
 
         private void buttonPlay_Click(object sender, EventArgs e)
         {
-            // MusicForm pauses a playing track and plays any other.
+            // MusicForm暂停正在播放的歌曲，其他状态下播放
             playState = playState == 1 ? 2 : 1;
             updateButton();
             playOrPauseMedia();

@@ -58,7 +58,7 @@ namespace sylano
 
         protected override void answer(object value)
         {
-            // Answers wait until the next question has been asked.
+            // 下一题提问之前不接受回答
             if (question >= layers.numbers || this.timerNext.Enabled)
             {
                 return;

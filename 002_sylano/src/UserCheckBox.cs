@@ -6,8 +6,7 @@ namespace sylano
 {
     /// <summary>
     /// 开关图片复选框
-    /// Checked (designer) and isCheck (code) are one state. A click raises Click only: the form's
-    /// handler decides whether the state changes, sets isCheck and calls Invalidate.
+    /// Checked(设计器)和isCheck(代码)是同一个状态；点击只触发Click，由窗口的处理方法决定是否改变状态，设置isCheck并调用Invalidate
     /// </summary>
     public class UserCheckBox : UserControl
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Net;
 using System.Threading;
 using System.Windows.Forms;
@@ -19,7 +18,7 @@ namespace sylano
                 .OnSuccess((result1) =>
                 {
                     T rootEntity = JsonClass.JsonDeserialize<T>(result1);
-                    // A window closed in the meantime takes no reply.
+                    // 窗口已经关闭时不回调
                     if (!regForm.IsDisposed)
                     {
                         regForm.Invoke(result, rootEntity);
@@ -77,28 +76,8 @@ namespace sylano
             {
                 return;
             }
-            SynchronizationContext context = SynchronizationContext.Current;
-            new Thread(() =>
-            {
-                try
-                {
-                    using (WebClient client = new WebClient())
-                    {
-                        Image image = Image.FromStream(new MemoryStream(client.DownloadData(Properties.Resources.host_res + url)));
-                        context.Post((state) =>
-                        {
-                            if (!regForm.IsDisposed)
-                            {
-                                result(image);
-                            }
-                        }, null);
-                    }
-                }
-                catch (WebException)
-                {
-                    //下载失败时保留原来的图片
-                }
-            }) { IsBackground = true }.Start();
+            //下载失败时保留原来的图片
+            ResourceFactory.DownLoadImage(regForm, Properties.Resources.host_res + url, 0, (entity) => result(entity.image));
         }
 
         /// <summary>

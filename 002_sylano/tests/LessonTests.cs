@@ -1,8 +1,5 @@
 using System.Linq;
-using System.Media;
-using System.Reflection;
 using System.Windows.Forms;
-using CCWin.SkinControl;
 using Xunit;
 
 namespace sylano.Tests
@@ -10,29 +7,11 @@ namespace sylano.Tests
     [Collection("forms")]
     public class LessonTests : IClassFixture<ServerFixture>
     {
-        /// <summary>
-        /// Signs in and opens a page of the home window by its nav button.
-        /// </summary>
-        private static T Open<T>(string mobile, string nav) where T : Form
-        {
-            LoginTests.SignIn(mobile);
-            IndexForm home = (IndexForm)Program.mainWindow();
-            home.Show();
-            Ui.Click(Ui.Get<FlowLayoutPanel>(home, "flowLayoutPanelNav").Controls.OfType<SkinButton>().Single(b => b.Text == nav));
-            return Ui.Get<Panel>(home, "panelPage").Controls.OfType<T>().Single();
-        }
-
         private static string[] Lessons(TabPage page)
         {
             ListView list = Ui.Get<ListView>(page.Controls[0], "listViewLesson");
             Ui.WaitFor(() => list.Items.Count == 4);
             return list.Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
-        }
-
-        private static string Sound()
-        {
-            SoundPlayer player = (SoundPlayer)typeof(SoundFactory).GetField("player", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            return (string)player?.Tag;
         }
 
         /// <summary>
@@ -44,13 +23,13 @@ namespace sylano.Tests
             for (int i = 1; i < sounds.Length; i++)
             {
                 tabs.SelectedIndex = i;
-                Assert.Equal(sounds[i], Sound());
+                Assert.Equal(sounds[i], Ui.Sound());
                 Assert.Equal(firstLessons[i], Lessons(tabs.TabPages[i])[0]);
             }
             ListView first = Ui.Get<ListView>(tabs.TabPages[0].Controls[0], "listViewLesson");
             first.Items.Clear();
             tabs.SelectedIndex = 0;
-            Assert.Equal(sounds[0], Sound());
+            Assert.Equal(sounds[0], Ui.Sound());
             Assert.Equal(firstLessons[0], Lessons(tabs.TabPages[0])[0]);
         }
 
@@ -59,7 +38,7 @@ namespace sylano.Tests
         {
             Ui.Run(() =>
             {
-                DrawTypeForm draw = Open<DrawTypeForm>("13900000011", "画画");
+                DrawTypeForm draw = Ui.OpenPage<DrawTypeForm>("13900000011", "画画");
                 EachTab(Ui.Get<TabControl>(draw, "drawTypetabControl"), new[] { "v_small_class", "v_middle_class", "v_large_class" }, new[] { "小鸡", "小猫", "熊猫" });
 
                 Form small = (Form)Ui.Get<TabControl>(draw, "drawTypetabControl").TabPages[0].Controls[0];
@@ -76,7 +55,7 @@ namespace sylano.Tests
         {
             Ui.Run(() =>
             {
-                LiteracyForm literacy = Open<LiteracyForm>("13900000011", "识字");
+                LiteracyForm literacy = Ui.OpenPage<LiteracyForm>("13900000011", "识字");
                 EachTab(Ui.Get<TabControl>(literacy, "literacyTabControl1"), new[] { "v_math", "v_pinyin", "v_chinese_characters", "v_yinyu" }, new[] { "认识数字1到5", "单韵母", "人口手", "Letters A-G" });
             });
         }
@@ -86,12 +65,12 @@ namespace sylano.Tests
         {
             Ui.Run(() =>
             {
-                DrawTypeForm draw = Open<DrawTypeForm>("13900000010", "画画");
+                DrawTypeForm draw = Ui.OpenPage<DrawTypeForm>("13900000010", "画画");
                 Ui.WaitFor(() => Ui.Messages.Contains("请到个人中心充值，谢谢！"));
                 Ui.Pump(300);
                 Assert.Empty(Ui.Get<ListView>(Ui.Get<TabControl>(draw, "drawTypetabControl").TabPages[0].Controls[0], "listViewLesson").Items);
 
-                LiteracyForm literacy = Open<LiteracyForm>("13900000011", "识字");
+                LiteracyForm literacy = Ui.OpenPage<LiteracyForm>("13900000011", "识字");
                 Form math = (Form)Ui.Get<TabControl>(literacy, "literacyTabControl1").TabPages[0].Controls[0];
                 ListView list = Ui.Get<ListView>(math, "listViewLesson");
                 Ui.WaitFor(() => list.Items.Count == 4);

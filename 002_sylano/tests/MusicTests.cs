@@ -11,15 +11,6 @@ namespace sylano.Tests
     [Collection("forms")]
     public class MusicTests : IClassFixture<ServerFixture>
     {
-        private static MusicForm Open(string mobile)
-        {
-            LoginTests.SignIn(mobile);
-            IndexForm home = (IndexForm)Program.mainWindow();
-            home.Show();
-            Ui.Click(Ui.Get<FlowLayoutPanel>(home, "flowLayoutPanelNav").Controls.OfType<SkinButton>().Single(b => b.Text == "音乐"));
-            return Ui.Get<Panel>(home, "panelPage").Controls.OfType<MusicForm>().Single();
-        }
-
         private static void Play(MusicForm music, string listName, int row)
         {
             ListView list = Ui.Get<ListView>(music, listName);
@@ -44,7 +35,7 @@ namespace sylano.Tests
         /// </summary>
         private static MusicForm TwoTracks()
         {
-            MusicForm music = Open("13900000011");
+            MusicForm music = Ui.OpenPage<MusicForm>("13900000011", "音乐");
             Play(music, "sleepListView", 0);
             Ui.Get<TabControl>(music, "tabControl1").SelectedIndex = 1;
             Play(music, "songListView", 1);
@@ -57,7 +48,7 @@ namespace sylano.Tests
         {
             Ui.Run(() =>
             {
-                MusicForm music = Open("13900000011");
+                MusicForm music = Ui.OpenPage<MusicForm>("13900000011", "音乐");
                 Play(music, "sleepListView", 0);
                 Ui.WaitFor(() => Player(music).playState == 3);
                 Assert.Equal(Properties.Resources.host_resourcesdata + "music/sleep/1.wav", Player(music).URL);
@@ -141,10 +132,10 @@ namespace sylano.Tests
         {
             Ui.Run(() =>
             {
-                Open("13900000010");
+                Ui.OpenPage<MusicForm>("13900000010", "音乐");
                 Assert.Contains("请到个人中心充值，谢谢！", Ui.Messages);
 
-                MusicForm music = Open("13900000012");
+                MusicForm music = Ui.OpenPage<MusicForm>("13900000012", "音乐");
                 Ui.WaitFor(() => Ui.Get<ListView>(music, "sleepListView").VirtualListSize == 3);
                 foreach (string button in new[] { "skinButtonPlay", "skinButtonNext", "buttonPre", "skinButtonSheet" })
                 {

@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Media;
-using System.Reflection;
 using System.Windows.Forms;
-using CCWin.SkinControl;
 using Xunit;
 
 namespace sylano.Tests
@@ -13,20 +10,6 @@ namespace sylano.Tests
     [Collection("forms")]
     public class PlayTests : IClassFixture<ServerFixture>
     {
-        private static T Open<T>(string mobile, string nav) where T : Form
-        {
-            LoginTests.SignIn(mobile);
-            IndexForm home = (IndexForm)Program.mainWindow();
-            home.Show();
-            Ui.Click(Ui.Get<FlowLayoutPanel>(home, "flowLayoutPanelNav").Controls.OfType<SkinButton>().Single(b => b.Text == nav));
-            return Ui.Get<Panel>(home, "panelPage").Controls.OfType<T>().Single();
-        }
-
-        private static string Sound()
-        {
-            return (string)((SoundPlayer)typeof(SoundFactory).GetField("player", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))?.Tag;
-        }
-
         /// <summary>
         /// Clicks lesson i of a list once its pictures are in.
         /// </summary>
@@ -47,10 +30,10 @@ namespace sylano.Tests
         {
             Ui.Run(() =>
             {
-                PaintTypeForm paint = Open<PaintTypeForm>("13900000011", "涂颜色");
+                PaintTypeForm paint = Ui.OpenPage<PaintTypeForm>("13900000011", "涂颜色");
                 TabControl tabs = Ui.Get<TabControl>(paint, "tabControlPaintType");
                 tabs.SelectedIndex = 1;
-                Assert.Equal("v_middle_class", Sound());
+                Assert.Equal("v_middle_class", Ui.Sound());
                 Color at = Color.Empty, outside = Color.Empty;
                 Ui.OnDialog(player => Ui.When(() => Ui.Field(player, "background") != null, () =>
                 {
@@ -75,16 +58,16 @@ namespace sylano.Tests
         /// </summary>
         private static void RightAndWrong<T>(string nav, string listName, object wrong, object right, string prompt) where T : Form
         {
-            Form page = Open<T>("13900000011", nav);
+            Form page = Ui.OpenPage<T>("13900000011", nav);
             string[] sounds = new string[3];
             Ui.OnDialog(player =>
             {
-                sounds[0] = Sound();
+                sounds[0] = Ui.Sound();
                 Ui.Click(Answer(player, wrong));
-                sounds[1] = Sound();
+                sounds[1] = Ui.Sound();
                 Assert.Equal(0, Ui.Get<int>(player, "question"));
                 Ui.Click(Answer(player, right));
-                sounds[2] = Sound();
+                sounds[2] = Ui.Sound();
                 Assert.Equal(1, Ui.Get<int>(player, "question"));
                 player.Close();
             });
@@ -110,10 +93,10 @@ namespace sylano.Tests
         {
             Ui.Run(() =>
             {
-                Open<PaintTypeForm>("13900000010", "涂颜色");
+                Ui.OpenPage<PaintTypeForm>("13900000010", "涂颜色");
                 Assert.Contains("请到个人中心充值，谢谢！", Ui.Messages);
 
-                RecognizeColorForm colours = Open<RecognizeColorForm>("13900000011", "认颜色");
+                RecognizeColorForm colours = Ui.OpenPage<RecognizeColorForm>("13900000011", "认颜色");
                 ListView list = Ui.Get<ListView>(colours, "listViewReColor");
                 void Refused(string message)
                 {

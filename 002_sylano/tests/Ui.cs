@@ -5,11 +5,13 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Media;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
+using CCWin.SkinControl;
 using Xunit;
 
 namespace sylano.Tests
@@ -281,6 +283,26 @@ namespace sylano.Tests
             UserFactory.getrefreshMember(form, info => refreshed = info);
             WaitFor(() => refreshed != null);
             form.Close();
+        }
+
+        /// <summary>
+        /// Signs in and opens a page of the home window by its nav button.
+        /// </summary>
+        public static T OpenPage<T>(string mobile, string nav) where T : Form
+        {
+            LoginTests.SignIn(mobile);
+            IndexForm home = (IndexForm)Program.mainWindow();
+            home.Show();
+            Click(Get<FlowLayoutPanel>(home, "flowLayoutPanelNav").Controls.OfType<SkinButton>().Single(b => b.Text == nav));
+            return Get<Panel>(home, "panelPage").Controls.OfType<T>().Single();
+        }
+
+        /// <summary>
+        /// The key of the prompt SoundFactory played last.
+        /// </summary>
+        public static string Sound()
+        {
+            return (string)((SoundPlayer)typeof(SoundFactory).GetField("player", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))?.Tag;
         }
 
         public static object Field(object target, string name)

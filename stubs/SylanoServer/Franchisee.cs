@@ -55,7 +55,7 @@ namespace SylanoServer
                 rows = Children(account).Where(IsFranchisee).Select(f =>
                 {
                     JsonObject row = UserInfo(f);
-                    List<JsonObject> members = Below(f).Where(a => !IsFranchisee(a)).ToList();
+                    List<JsonObject> members = Members(f);
                     row["area_name"] = S(f, "area_name_list").Split(' ').Last();
                     row["child_bus_number_msg"] = Children(f).Count(IsFranchisee) + "个";
                     row["x_member_count_msg"] = members.Count + "人";
@@ -69,7 +69,7 @@ namespace SylanoServer
             }
             else
             {
-                rows = Below(account).Where(a => !IsFranchisee(a)).Select(m =>
+                rows = Members(account).Select(m =>
                 {
                     JsonObject row = UserInfo(m);
                     string lastRecharge = ((JsonArray)data["commissions"]).Where(c => S(c, "mobile") == S(m, "mobile") && S(c, "type") == "0")
@@ -126,7 +126,7 @@ namespace SylanoServer
             }
             JsonObject parent = Account(S(account, "parent_id"));
             List<JsonObject> franchisees = Children(account).Where(IsFranchisee).ToList();
-            List<JsonObject> members = Below(account).Where(a => !IsFranchisee(a)).ToList();
+            List<JsonObject> members = Members(account);
             List<JsonObject> parentFranchisees = parent == null ? new List<JsonObject>() : Children(parent).Where(IsFranchisee).ToList();
             bool MemberInTime(JsonObject m) => CourseKeys.Any(course => S(m, "status" + course) == "2" && Unexpired(S(m, "end_time" + course)));
             return Reply(0, "成功", new JsonObject
@@ -186,7 +186,7 @@ namespace SylanoServer
                 return refusal;
             }
             List<JsonObject> franchisees = Children(account).Where(IsFranchisee).ToList();
-            List<JsonObject> theirMembers = franchisees.SelectMany(f => Below(f)).Where(a => !IsFranchisee(a)).ToList();
+            List<JsonObject> theirMembers = franchisees.SelectMany(Members).ToList();
             List<JsonObject> ownMembers = Children(account).Where(a => !IsFranchisee(a)).ToList();
             return Reply(0, "成功", new JsonObject
             {

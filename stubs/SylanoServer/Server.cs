@@ -127,6 +127,14 @@ namespace SylanoServer
             return found;
         }
 
+        /// <summary>
+        /// The members (not franchisees) anywhere below the account.
+        /// </summary>
+        private List<JsonObject> Members(JsonObject account)
+        {
+            return Below(account).Where(a => !IsFranchisee(a)).ToList();
+        }
+
         private List<JsonObject> Children(JsonObject account)
         {
             return Accounts.Select(a => a.AsObject()).Where(a => S(a, "parent_id") == S(account, "key_id")).ToList();
@@ -165,7 +173,7 @@ namespace SylanoServer
                     info[pair.Key] = pair.Value.ToString();
                 }
             }
-            List<JsonObject> members = Below(account).Where(a => !IsFranchisee(a)).ToList();
+            List<JsonObject> members = Members(account);
             info["child_number"] = members.Count.ToString();
             info["recharge_count"] = members.Count(Recharged).ToString();
             info["money_record"] = Money(account, "0").ToString("0.00");
