@@ -121,6 +121,14 @@ namespace sylano
             {
                 return;
             }
+            // 家长控制：画画页面为画画模块，识字页面为识字模块，都还有整个软件
+            bool allowed = sy_type == Model.SY_HTTPURL_DEMAND_DRAW
+                ? UtilFactory.parentControlAllows(Model.SY_PARENT_CLT_DRAW, Program.drawUlockFilename, Program.drawDuration)
+                : UtilFactory.parentControlAllows(Model.SY_PARENT_CLT_LITERACY, Program.literacyUlockFilename, Program.literacyDuration);
+            if (!allowed)
+            {
+                return;
+            }
             DemandInfo lesson = sy_list[pos];
             labelTitle.Text = lesson.title;
             pictureBoxLesson.Image = imageListLesson.Images[pos];

@@ -59,16 +59,12 @@ namespace sylano
         }
 
         /// <summary>
-        /// 打开玩中学的播放窗口，除非家长控制限制了玩中学模块(或整个软件)：不在固定时间段内，
-        /// 或者当天的时长已经用完，并且没有该模块的解锁文件；这时告诉孩子原因
+        /// 打开玩中学的播放窗口，除非家长控制限制了玩中学模块(或整个软件)
         /// </summary>
         public static void checkPlayParentControl(Form form)
         {
-            string refusal = parentControlRefusal(Model.SY_PARENT_CLT_PLAY, Program.playUlockFilename, Program.playDuration)
-                ?? parentControlRefusal(Model.SY_PARENT_CLT_SOFTWARE, Program.softwareUlockFilename, Program.softwareDuration);
-            if (refusal != null)
+            if (!parentControlAllows(Model.SY_PARENT_CLT_PLAY, Program.playUlockFilename, Program.playDuration))
             {
-                MessageBox.Show(refusal, "提示！");
                 form.Dispose();
                 return;
             }
@@ -79,11 +75,43 @@ namespace sylano
         }
 
         /// <summary>
+        /// 家长控制是否允许使用某个模块和整个软件。不允许时(不在固定时间段内，或者当天的时长已经用完，
+        /// 并且没有当天的解锁文件)告诉孩子原因，再请家长输入密码：密码正确时写下该模块当天的解锁文件
+        /// </summary>
+        public static bool parentControlAllows(int model, string unlockFilename, int minutesLeft)
+        {
+            return parentUnlock(model, unlockFilename, minutesLeft)
+                && parentUnlock(Model.SY_PARENT_CLT_SOFTWARE, Program.softwareUlockFilename, Program.softwareDuration);
+        }
+
+        private static bool parentUnlock(int model, string unlockFilename, int minutesLeft)
+        {
+            string refusal = parentControlRefusal(model, unlockFilename, minutesLeft);
+            if (refusal == null)
+            {
+                return true;
+            }
+            MessageBox.Show(refusal, "提示！");
+            using (UnlockParentControlForm form = new UnlockParentControlForm())
+            {
+                form.modelValue = model;
+                if (form.ShowDialog() != DialogResult.OK)
+                {
+                    return false;
+                }
+            }
+            Directory.CreateDirectory(Program.dataPath);
+            File.WriteAllText(unlockFilename, getDatatime());
+            return true;
+        }
+
+        /// <summary>
         /// 某个模块被家长控制拒绝的原因，没有拒绝时为null
         /// </summary>
         private static string parentControlRefusal(int model, string unlockFilename, int minutesLeft)
         {
-            if (Program.parentInfo.status != "1" || parentField(model, "status") != "1" || File.Exists(unlockFilename))
+            if (Program.parentInfo.status != "1" || parentField(model, "status") != "1"
+                || (File.Exists(unlockFilename) && File.ReadAllText(unlockFilename) == getDatatime()))
             {
                 return null;
             }

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -57,6 +59,45 @@ namespace sylano.Tests
             {
                 LiteracyForm literacy = Ui.OpenPage<LiteracyForm>("13900000011", "识字");
                 EachTab(Ui.Get<TabControl>(literacy, "literacyTabControl1"), new[] { "v_math", "v_pinyin", "v_chinese_characters", "v_yinyu" }, new[] { "认识数字1到5", "单韵母", "人口手", "Letters A-G" });
+            });
+        }
+
+        [Fact]
+        public void ParentsPasswordUnlocksALessonRefusedOutsideItsTime()
+        {
+            Ui.Run(() =>
+            {
+                DrawTypeForm draw = Ui.OpenPage<DrawTypeForm>("13900000011", "画画");
+                Form small = (Form)Ui.Get<TabControl>(draw, "drawTypetabControl").TabPages[0].Controls[0];
+                ListView list = Ui.Get<ListView>(small, "listViewLesson");
+                Ui.WaitFor(() => list.Items.Count == 4);
+                UtilFactory.deleteTxtFile(Program.drawUlockFilename);
+                Program.parentInfo.status = Program.parentInfo.draw_status = Program.parentInfo.draw_style = "1";
+                Program.parentInfo.draw_start_time = DateTime.Now.AddHours(-3).ToString("HH:mm");
+                Program.parentInfo.draw_end_time = DateTime.Now.AddHours(-2).ToString("HH:mm");
+                Program.parentInfo.password = "1234";
+                void Password(string password, Action<Form> then)
+                {
+                    Ui.OnDialog(form =>
+                    {
+                        Ui.Get<TextBox>(form, "textBoxPassword").Text = password;
+                        Ui.Click(Ui.Get<Button>(form, "buttonOK"));
+                        then(form);
+                    });
+                }
+
+                Password("4321", form => Ui.When(() => Ui.Messages.Contains("家长密码错误"), form.Close));
+                list.Items[1].Selected = true;
+                Ui.Click(list);
+                Assert.Equal(new[] { "现在不在画画的使用时间内，找爸爸妈妈帮忙吧！", "家长密码错误" }, Ui.Messages);
+                Assert.Equal("", Ui.Get<Label>(small, "labelTitle").Text);
+                Assert.False(File.Exists(Program.drawUlockFilename));
+
+                Password("1234", form => { });
+                Ui.Click(list);
+                Assert.Equal("太阳", Ui.Get<Label>(small, "labelTitle").Text);
+                Assert.Equal(UtilFactory.getDatatime(), File.ReadAllText(Program.drawUlockFilename));
+                UtilFactory.deleteTxtFile(Program.drawUlockFilename);
             });
         }
 

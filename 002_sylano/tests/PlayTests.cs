@@ -108,23 +108,32 @@ namespace sylano.Tests
                 Refused("模块控制已开启，找爸爸妈妈帮忙吧！");
                 Program.modleInfo.play_recolor_status = "1";
 
+                // Each parent-control refusal asks for the parent's password; cancelled here.
                 Program.parentInfo.status = Program.parentInfo.play_status = Program.parentInfo.play_style = "1";
                 Program.parentInfo.play_start_time = DateTime.Now.AddHours(-3).ToString("HH:mm");
                 Program.parentInfo.play_end_time = DateTime.Now.AddHours(-2).ToString("HH:mm");
+                Ui.OnDialog(password => password.Close());
                 Refused("现在不在玩中学的使用时间内，找爸爸妈妈帮忙吧！");
+                // An unlock file of another day does not count.
+                Directory.CreateDirectory(Program.dataPath);
+                File.WriteAllText(Program.playUlockFilename, DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd"));
                 Program.parentInfo.play_style = "2";
                 Program.playDuration = 0;
+                Ui.OnDialog(password => password.Close());
                 Refused("今天玩中学的使用时长已经用完了，找爸爸妈妈帮忙吧！");
 
-                Directory.CreateDirectory(Program.dataPath);
-                File.WriteAllText(Program.playUlockFilename, "");
-                Ui.Messages.Clear();
+                Program.parentInfo.password = "1234";
                 bool opened = false;
+                Ui.OnDialog(password =>
+                {
+                    Ui.Get<TextBox>(password, "textBoxPassword").Text = "1234";
+                    Ui.Click(Ui.Get<Button>(password, "buttonOK"));
+                });
                 Ui.OnDialog(player => { opened = true; player.Close(); });
                 OpenLesson(list, 4, 0);
                 Ui.WaitFor(() => opened);
+                Assert.Equal(UtilFactory.getDatatime(), File.ReadAllText(Program.playUlockFilename));
                 UtilFactory.deleteTxtFile(Program.playUlockFilename);
-                Assert.Empty(Ui.Messages);
 
                 Program.userinfo.token = "old";
                 Refused("账号在另外的地方登陆或已下线，请重新登陆！");
