@@ -153,6 +153,8 @@ namespace sylano
             this.Controls.Add(this.dateTimePickerStart);
             this.Controls.Add(this.comboBoxMonth);
             this.Controls.Add(this.labelTitle);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DetailForm_FormClosing);
+            this.Load += new System.EventHandler(this.DetailForm_Load);
             this.Name = "DetailForm";
             this.ResumeLayout(false);
             this.PerformLayout();

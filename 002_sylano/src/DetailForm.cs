@@ -30,6 +30,20 @@ namespace sylano
             this.comboBoxMonth.SelectedIndex = 0;
         }
 
+        private void DetailForm_Load(object sender, EventArgs e)
+        {
+            // F5刷新当前页，关闭时注销
+            Program.action.Add(this.GetHashCode(), (result) =>
+            {
+                loadPage(page);
+            });
+        }
+
+        private void DetailForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Program.action.Remove(this.GetHashCode());
+        }
+
         /// <summary>
         /// 切换明细：0我的佣金 1已发放
         /// </summary>

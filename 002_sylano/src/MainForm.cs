@@ -258,6 +258,12 @@ namespace sylano
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             Program.action.Remove(this.GetHashCode());
+            // 关闭统计页面和明细页面，它们注销F5刷新
+            detailForm.Close();
+            foreach (TabPage tabPage in skinTabControl3.TabPages)
+            {
+                ((Form)tabPage.Controls[0]).Close();
+            }
         }
 
         private void panel2_Paint(object sender, PaintEventArgs e)

@@ -85,6 +85,7 @@ namespace sylano
             this.Controls.Add(this.labelPage);
             this.Controls.Add(this.buttonPrev);
             this.Controls.Add(this.listViewStatistics);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MemberStatistics_FormClosing);
             this.Load += new System.EventHandler(this.MemberStatistics_Load);
             this.Name = "MemberStatistics";
             this.ResumeLayout(false);

@@ -41,6 +41,16 @@ namespace sylano
                 this.listViewStatistics.Columns.Add(column[0], 180);
             }
             loadPage(1);
+            // F5刷新当前页，关闭时注销
+            Program.action.Add(this.GetHashCode(), (result) =>
+            {
+                loadPage(page);
+            });
+        }
+
+        private void MemberStatistics_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Program.action.Remove(this.GetHashCode());
         }
 
         private void loadPage(int newPage)

@@ -149,5 +149,30 @@ namespace sylano.Tests
                 Assert.Equal(int.Parse(before) + 1, int.Parse(Program.userinfo.child_number));
             });
         }
+
+        [Fact]
+        public void F5InTheFranchiseeWindowReloadsItsStatisticsPage()
+        {
+            Ui.Run(() =>
+            {
+                LoginTests.SignIn("13800000003");
+                MainForm form = new MainForm();
+                form.Show();
+                MemberStatistics members = (MemberStatistics)Ui.Get<CCWin.SkinControl.SkinTabControl>(form, "skinTabControl3").TabPages[0].Controls[0];
+                Label page = Ui.Get<Label>(members, "labelPage");
+                Ui.WaitFor(() => page.Text == "第1/2页 共12条");
+                RootEntity sent = null;
+                UserFactory.sendCode(form, "13700000002", r => sent = r);
+                Ui.WaitFor(() => sent != null);
+                RootEntity<UserInfoEntitiy> added = null;
+                FranchiseeFactory.addMember(form, "13700000002", LastLog("验证码 13700000002: "), "小新", "654321", r => added = r);
+                Ui.WaitFor(() => added != null && added.code == 0);
+                Ui.Call(form, "MainForm_KeyDown", form, new KeyEventArgs(Keys.F5));
+                Ui.WaitFor(() => page.Text == "第1/2页 共13条");
+                int key = members.GetHashCode();
+                form.Close();
+                Assert.False(Program.action.ContainsKey(key));
+            });
+        }
     }
 }
