@@ -34,6 +34,8 @@ namespace sylano
             this.labelTitle = new System.Windows.Forms.Label();
             this.pictureBoxLesson = new System.Windows.Forms.PictureBox();
             this.linkLabelVideo = new System.Windows.Forms.LinkLabel();
+            this.axWindowsMediaPlayerVideo = new AxWMPLib.AxWindowsMediaPlayer();
+            ((System.ComponentModel.ISupportInitialize)(this.axWindowsMediaPlayerVideo)).BeginInit();
             this.SuspendLayout();
             // 
             // imageListLesson
@@ -82,11 +84,20 @@ namespace sylano
             this.linkLabelVideo.Text = "";
             this.linkLabelVideo.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelVideo_LinkClicked);
             // 
+            // axWindowsMediaPlayerVideo
+            // 
+            this.axWindowsMediaPlayerVideo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.axWindowsMediaPlayerVideo.Enabled = true;
+            this.axWindowsMediaPlayerVideo.Location = new System.Drawing.Point(720, 420);
+            this.axWindowsMediaPlayerVideo.Name = "axWindowsMediaPlayerVideo";
+            this.axWindowsMediaPlayerVideo.Size = new System.Drawing.Size(300, 160);
+            // 
             // LessonListForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1039, 591);
+            this.Controls.Add(this.axWindowsMediaPlayerVideo);
             this.Controls.Add(this.linkLabelVideo);
             this.Controls.Add(this.pictureBoxLesson);
             this.Controls.Add(this.labelTitle);
@@ -94,6 +105,7 @@ namespace sylano
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Load += new System.EventHandler(this.LessonListForm_Load);
             this.Name = "LessonListForm";
+            ((System.ComponentModel.ISupportInitialize)(this.axWindowsMediaPlayerVideo)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -106,5 +118,6 @@ namespace sylano
         private System.Windows.Forms.Label labelTitle;
         private System.Windows.Forms.PictureBox pictureBoxLesson;
         private System.Windows.Forms.LinkLabel linkLabelVideo;
+        private AxWMPLib.AxWindowsMediaPlayer axWindowsMediaPlayerVideo;
     }
 }

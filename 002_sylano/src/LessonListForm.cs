@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Windows.Forms;
 
 namespace sylano
 {
     /// <summary>
-    /// 课程页面：以图片列出服务器上的课程，点击后显示该课程的图片和视频(音频)链接。
+    /// 课程页面：以图片列出服务器上的课程，点击后显示该课程的图片和视频(音频)链接，点击链接在本页面播放。
     /// 画画的小班、中班、大班和识字的数学、拼音、汉字、英语页面各自给出课程类型、班级、
     /// 付费状态和模块开关。
     /// </summary>
@@ -146,7 +145,9 @@ namespace sylano
 
         private void linkLabelVideo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start(linkLabelVideo.Text);
+            // 在本页面的播放器里播放课程视频
+            axWindowsMediaPlayerVideo.URL = linkLabelVideo.Text;
+            axWindowsMediaPlayerVideo.Ctlcontrols.play();
         }
     }
 }

@@ -48,7 +48,12 @@ namespace sylano.Tests
                 list.Items[1].Selected = true;
                 Ui.Click(list);
                 Assert.Equal("太阳", Ui.Get<Label>(small, "labelTitle").Text);
-                Assert.Equal(Properties.Resources.host_resourcesdata + "draw/1/2.mp4", Ui.Get<LinkLabel>(small, "linkLabelVideo").Text);
+                LinkLabel link = Ui.Get<LinkLabel>(small, "linkLabelVideo");
+                Assert.Equal(Properties.Resources.host_resourcesdata + "draw/1/2.mp4", link.Text);
+                Ui.Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+                AxWMPLib.AxWindowsMediaPlayer player = Ui.Get<AxWMPLib.AxWindowsMediaPlayer>(small, "axWindowsMediaPlayerVideo");
+                Assert.Equal(link.Text, player.URL);
+                Assert.Equal(3, player.playState);
             });
         }
 

@@ -1,7 +1,7 @@
 // Plain stand-in for the Windows Media Player ActiveX control (AxWMPLib), a player device: only the
-// members MusicForm calls. It makes no sound; it reads the length of the WAV data at URL and moves
-// the position on in real time while "playing", raising PlayStateChange as the player does
-// (10 ready, 3 playing, 2 paused, 1 stopped, 8 ended).
+// members MusicForm and the lesson pages call. It makes no sound; it reads the length of the WAV data
+// at URL and moves the position on in real time while "playing", raising PlayStateChange as the
+// player does (10 ready, 3 playing, 2 paused, 1 stopped, 8 ended).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -97,7 +97,8 @@ namespace AxWMPLib
             }
             while (pendingStates.Count > 0)
             {
-                PlayStateChange?.Invoke(this, new _WMPOCXEvents_PlayStateChangeEvent(pendingStates.Dequeue()));
+                int state = pendingStates.Dequeue();
+                PlayStateChange?.Invoke(this, new _WMPOCXEvents_PlayStateChangeEvent(state));
             }
         }
 
