@@ -105,11 +105,7 @@ namespace sylano.Tests
                 MainUser mine = Home("13900000010", out IndexForm home);
                 ParentControlForm panel = (ParentControlForm)Ui.Get<Panel>(mine, "panel2").Controls[0];
                 Timer timer = Ui.Get<Timer>(home, "timerParent");
-                Ui.OnDialog(f =>
-                {
-                    Ui.Get<TextBox>(f, "textBoxPassword1").Text = Ui.Get<TextBox>(f, "textBoxPassword2").Text = "1357";
-                    Ui.Click(Ui.Get<Button>(f, "buttonOK"));
-                });
+                Ui.OnDialog(f => Ui.Type(f, "textBoxPassword1", "1357", "textBoxPassword2", "1357"));
                 Ui.Click(Ui.Get<UserCheckBox>(panel, "userCheckBoxParent"));
                 Assert.False(timer.Enabled);
 
@@ -126,11 +122,7 @@ namespace sylano.Tests
                 Ui.Call(home, "timerParent_Tick", timer, EventArgs.Empty);
                 Assert.Equal(new[] { 18, 7 }, new[] { Program.drawDuration, Program.literacyDuration });
 
-                Ui.OnDialog(f =>
-                {
-                    Ui.Get<TextBox>(f, "textBoxPassword").Text = "1357";
-                    Ui.Click(Ui.Get<Button>(f, "buttonOK"));
-                });
+                Ui.OnDialog(f => Ui.Type(f, "textBoxPassword", "1357"));
                 Ui.Click(Ui.Get<UserCheckBox>(panel, "userCheckBoxParent"));
                 Assert.False(timer.Enabled);
             });

@@ -81,24 +81,19 @@ namespace sylano.Tests
                 Program.parentInfo.draw_start_time = DateTime.Now.AddHours(-3).ToString("HH:mm");
                 Program.parentInfo.draw_end_time = DateTime.Now.AddHours(-2).ToString("HH:mm");
                 Program.parentInfo.password = "1234";
-                void Password(string password, Action<Form> then)
-                {
-                    Ui.OnDialog(form =>
-                    {
-                        Ui.Get<TextBox>(form, "textBoxPassword").Text = password;
-                        Ui.Click(Ui.Get<Button>(form, "buttonOK"));
-                        then(form);
-                    });
-                }
 
-                Password("4321", form => Ui.When(() => Ui.Messages.Contains("家长密码错误"), form.Close));
+                Ui.OnDialog(form =>
+                {
+                    Ui.Type(form, "textBoxPassword", "4321");
+                    Ui.When(() => Ui.Messages.Contains("家长密码错误"), form.Close);
+                });
                 list.Items[1].Selected = true;
                 Ui.Click(list);
                 Assert.Equal(new[] { "现在不在画画的使用时间内，找爸爸妈妈帮忙吧！", "家长密码错误" }, Ui.Messages);
                 Assert.Equal("", Ui.Get<Label>(small, "labelTitle").Text);
                 Assert.False(File.Exists(Program.drawUlockFilename));
 
-                Password("1234", form => { });
+                Ui.OnDialog(form => Ui.Type(form, "textBoxPassword", "1234"));
                 Ui.Click(list);
                 Assert.Equal("太阳", Ui.Get<Label>(small, "labelTitle").Text);
                 Assert.Equal(UtilFactory.getDatatime(), File.ReadAllText(Program.drawUlockFilename));

@@ -17,14 +17,7 @@ namespace sylano.Tests
 
         private static void Answer(params string[] boxesAndTexts)
         {
-            Ui.OnDialog(f =>
-            {
-                for (int i = 0; i < boxesAndTexts.Length; i += 2)
-                {
-                    Ui.Get<TextBox>(f, boxesAndTexts[i]).Text = boxesAndTexts[i + 1];
-                }
-                Ui.Click(Ui.Get<Button>(f, "buttonOK"));
-            });
+            Ui.OnDialog(f => Ui.Type(f, boxesAndTexts));
         }
 
         private static ModelControlForm WithPassword(string mobile)
@@ -86,8 +79,7 @@ namespace sylano.Tests
                 UserCheckBox box = Ui.Get<UserCheckBox>(form, "userCheckBoxLiteracyMath");
                 Ui.OnDialog(f =>
                 {
-                    Ui.Get<TextBox>(f, "textBoxPassword").Text = "1111";
-                    Ui.Click(Ui.Get<Button>(f, "buttonOK"));
+                    Ui.Type(f, "textBoxPassword", "1111");
                     Ui.When(() => Ui.Messages.Contains("家长密码错误"), () =>
                     {
                         Assert.True(f.Visible);

@@ -33,15 +33,6 @@ namespace sylano.Tests
             return panel;
         }
 
-        private static void Type(Form form, params string[] boxesAndTexts)
-        {
-            for (int i = 0; i < boxesAndTexts.Length; i += 2)
-            {
-                Ui.Get<TextBox>(form, boxesAndTexts[i]).Text = boxesAndTexts[i + 1];
-            }
-            Ui.Click(Ui.Get<Button>(form, "buttonOK"));
-        }
-
         /// <summary>
         /// Answers the next dialog with a refused try (the dialog must stay open with message), then
         /// with the accepted one.
@@ -66,14 +57,14 @@ namespace sylano.Tests
 
         private void TurnOn(ParentControlForm panel)
         {
-            Answer(f => Type(f, "textBoxPassword1", "1234", "textBoxPassword2", "4321"), "两次输入的密码不一致",
-                f => Type(f, "textBoxPassword1", "1234", "textBoxPassword2", "1234"));
+            Answer(f => Ui.Type(f, "textBoxPassword1", "1234", "textBoxPassword2", "4321"), "两次输入的密码不一致",
+                f => Ui.Type(f, "textBoxPassword1", "1234", "textBoxPassword2", "1234"));
             Ui.Click(Box(panel, "userCheckBoxParent"));
         }
 
         private static void Password(string password)
         {
-            Ui.OnDialog(f => Type(f, "textBoxPassword", password));
+            Ui.OnDialog(f => Ui.Type(f, "textBoxPassword", password));
         }
 
         private string LeaveTimeLog(string mobile)
@@ -95,7 +86,7 @@ namespace sylano.Tests
                 Assert.True(Ui.Get<GroupBox>(panel, "groupBoxSoftWare").Enabled);
                 Assert.Equal(new[] { "1", "1234" }, new[] { Program.parentInfo.status, Program.parentInfo.password });
 
-                Answer(f => Type(f, "textBoxPassword", "0000"), "家长密码错误", f => Type(f, "textBoxPassword", "1234"));
+                Answer(f => Ui.Type(f, "textBoxPassword", "0000"), "家长密码错误", f => Ui.Type(f, "textBoxPassword", "1234"));
                 Ui.Click(Box(panel, "userCheckBoxParent"));
                 Assert.False(Box(panel, "userCheckBoxParent").isCheck);
                 Assert.False(Ui.Get<GroupBox>(panel, "groupBoxSoftWare").Enabled);
@@ -191,13 +182,13 @@ namespace sylano.Tests
                 Ui.Click(Box(panel, "userCheckBoxLiteracy"));
                 Assert.Equal(new[] { 1, 1 }, timerSwitches);
 
-                Answer(f => Type(f, "textBoxPassword", ""), "请输入家长密码", f => Type(f, "textBoxPassword", "1234"));
+                Answer(f => Ui.Type(f, "textBoxPassword", ""), "请输入家长密码", f => Ui.Type(f, "textBoxPassword", "1234"));
                 Ui.Click(Box(panel, "userCheckBoxDraw"));
                 Assert.False(Box(panel, "userCheckBoxDraw").isCheck);
                 Assert.Equal("0", Program.parentInfo.draw_status);
                 Assert.Equal(new[] { 1, 1 }, timerSwitches);
 
-                Answer(f => Type(f, "textBoxPassword", "4321"), "家长密码错误", f => Type(f, "textBoxPassword", "1234"));
+                Answer(f => Ui.Type(f, "textBoxPassword", "4321"), "家长密码错误", f => Ui.Type(f, "textBoxPassword", "1234"));
                 Ui.Click(Box(panel, "userCheckBoxLiteracy"));
                 Assert.False(Box(panel, "userCheckBoxLiteracy").isCheck);
                 Assert.Equal(new[] { 1, 1, 0 }, timerSwitches);
@@ -211,12 +202,12 @@ namespace sylano.Tests
             {
                 ParentControlForm panel = Panel("13900000017");
                 TurnOn(panel);
-                Answer(f => Type(f, "textBoxOld", "1234", "textBoxPassword1", "5678", "textBoxPassword2", "8765"), "两次输入的新密码不一致", f =>
+                Answer(f => Ui.Type(f, "textBoxOld", "1234", "textBoxPassword1", "5678", "textBoxPassword2", "8765"), "两次输入的新密码不一致", f =>
                 {
-                    Type(f, "textBoxOld", "", "textBoxPassword1", "5678", "textBoxPassword2", "5678");
+                    Ui.Type(f, "textBoxOld", "", "textBoxPassword1", "5678", "textBoxPassword2", "5678");
                     Assert.Contains("请填写完整信息", Ui.Messages);
-                    Type(f, "textBoxOld", "0000", "textBoxPassword1", "5678", "textBoxPassword2", "5678");
-                    Ui.When(() => Ui.Messages.Contains("家长密码错误"), () => Type(f, "textBoxOld", "1234", "textBoxPassword1", "5678", "textBoxPassword2", "5678"));
+                    Ui.Type(f, "textBoxOld", "0000", "textBoxPassword1", "5678", "textBoxPassword2", "5678");
+                    Ui.When(() => Ui.Messages.Contains("家长密码错误"), () => Ui.Type(f, "textBoxOld", "1234", "textBoxPassword1", "5678", "textBoxPassword2", "5678"));
                 });
                 Ui.Click(Ui.Get<Button>(panel, "buttonUpdatePassword"));
                 Assert.Equal("5678", Program.parentInfo.password);

@@ -124,11 +124,7 @@ namespace sylano.Tests
 
                 Program.parentInfo.password = "1234";
                 bool opened = false;
-                Ui.OnDialog(password =>
-                {
-                    Ui.Get<TextBox>(password, "textBoxPassword").Text = "1234";
-                    Ui.Click(Ui.Get<Button>(password, "buttonOK"));
-                });
+                Ui.OnDialog(password => Ui.Type(password, "textBoxPassword", "1234"));
                 Ui.OnDialog(player => { opened = true; player.Close(); });
                 OpenLesson(list, 4, 0);
                 Ui.WaitFor(() => opened);

@@ -329,6 +329,18 @@ namespace sylano.Tests
         }
 
         /// <summary>
+        /// Fills a dialog's text boxes (name, text, name, text...) and clicks its buttonOK.
+        /// </summary>
+        public static void Type(Form form, params string[] boxesAndTexts)
+        {
+            for (int i = 0; i < boxesAndTexts.Length; i += 2)
+            {
+                Get<TextBox>(form, boxesAndTexts[i]).Text = boxesAndTexts[i + 1];
+            }
+            Click(Get<Button>(form, "buttonOK"));
+        }
+
+        /// <summary>
         /// Raises a control's Click as a user's click would.
         /// </summary>
         public static void Click(Control control)
