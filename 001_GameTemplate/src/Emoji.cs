@@ -46,7 +46,7 @@ public class Emoji
             int width = EmojiDB.DefaultEmojiImageSize;
             foreach(var spr in sprites)
             {
-                width = width<spr.rect.height?(int)spr.rect.width:width;
+                width = width<spr.rect.width?(int)spr.rect.width:width;
             }
 
             return width;

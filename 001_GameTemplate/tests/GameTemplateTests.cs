@@ -59,7 +59,7 @@ public class GameTemplateTests
         emoji.sprites.Add(new Sprite { rect = new Rect(0, 0, 48, EmojiDB.DefaultEmojiImageSize + 1) });
         Assert.Equal(48, emoji.Width);
         emoji.sprites.Add(new Sprite { rect = new Rect(0, 0, 99, 1) });
-        Assert.Equal(48, emoji.Width);
+        Assert.Equal(99, emoji.Width);
     }
 
     [Fact]
