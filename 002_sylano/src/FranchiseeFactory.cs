@@ -74,7 +74,7 @@ namespace sylano
                 .OnSuccess((result2) =>
                 {
                     RootEntity<PageEntity<StatisticsEntitiy>> rootEntity = JsonClass.JsonDeserialize<RootEntity<PageEntity<StatisticsEntitiy>>>(result2);
-                    if (rootEntity.data.totalPages == 0) {
+                    if (rootEntity.data != null && rootEntity.data.totalPages == 0) {
                         rootEntity.data.totalPages = 1;
                     }
                     regForm.Invoke(result, rootEntity);
@@ -207,7 +207,7 @@ namespace sylano
 
         internal static void testPay(Form regForm, string payAcc, string rechargeType1, Action<RootEntity<UserInfoEntitiy>> result)
         {
-            Http.Post(Properties.Resources.host + "index.php/App/Pay/member_payEX").Form(new { payAcc = payAcc, rechargeType = rechargeType1 })
+            Http.Post(Properties.Resources.host + "/index.php/App/Pay/member_payEX").Form(new { payAcc = payAcc, rechargeType = rechargeType1 })
                 .OnSuccess((result2) =>
                 {
                     RootEntity<UserInfoEntitiy> rootEntity = JsonClass.JsonDeserialize<RootEntity<UserInfoEntitiy>>(result2);

@@ -92,6 +92,8 @@ public class LabelTx:System.Windows.Forms.Label
                     e.Graphics.DrawString(strr, font, b, startX, Convert.ToInt16(sizef.Height * j) + j * LineDistance, strF);
                 }
             }
+            b.Dispose();
+            strF.Dispose();
         }
     }
 }

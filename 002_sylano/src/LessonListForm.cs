@@ -92,13 +92,14 @@ namespace sylano
                     imageListLesson.Images.Clear();
                     for (int i = 0; i < sy_list.Count; i++)
                     {
-                        // 图片按请求的顺序返回，第i项就是第i课
+                        // 下载失败的图片不显示，所以每项用课程的序号记住它的图片和课程
                         ResourceFactory.DownLoadImageLarge(this.listViewLesson, sy_list[i].img_url, i, (result1) =>
                         {
                             listViewLesson.BeginUpdate();
-                            imageListLesson.Images.Add(result1.image);
+                            imageListLesson.Images.Add(result1.count.ToString(), result1.image);
                             ListViewItem lvi = new ListViewItem(sy_list[result1.count].title);
-                            lvi.ImageIndex = result1.count;
+                            lvi.ImageKey = result1.count.ToString();
+                            lvi.Tag = result1.count;
                             listViewLesson.Items.Add(lvi);
                             listViewLesson.EndUpdate();
                         });
@@ -130,7 +131,7 @@ namespace sylano
             }
             DemandInfo lesson = sy_list[pos];
             labelTitle.Text = lesson.title;
-            pictureBoxLesson.Image = imageListLesson.Images[pos];
+            pictureBoxLesson.Image = imageListLesson.Images[pos.ToString()];
             linkLabelVideo.Text = Properties.Resources.host_resourcesdata + lesson.video_url;
         }
         #endregion
@@ -139,7 +140,7 @@ namespace sylano
         {
             if (listViewLesson.SelectedIndices.Count > 0)
             {
-                showLesson(listViewLesson.SelectedIndices[0]);
+                showLesson((int)listViewLesson.SelectedItems[0].Tag);
             }
         }
 

@@ -544,6 +544,7 @@ namespace sylano
                 mForm.sy_play_list = sy_play_list;
 
                 mForm.ShowDialog();
+                mForm.Dispose();
                 // Clearing mForm stops the timer and the end-of-track handler from touching the
                 // closed dialog.
                 mForm = null;

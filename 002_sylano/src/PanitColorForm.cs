@@ -82,9 +82,10 @@ namespace sylano
                         ResourceFactory.DownLoadImageLarge(this.listViewPaint, sy_list[i].IMGURL, i, (result1) =>
                         {
                             listViewPaint.BeginUpdate();
-                            imageListPaint.Images.Add(result1.image);
+                            imageListPaint.Images.Add(result1.count.ToString(), result1.image);
                             ListViewItem lvi = new ListViewItem();
-                            lvi.ImageIndex = result1.count;
+                            lvi.ImageKey = result1.count.ToString();
+                            lvi.Tag = result1.count;
                             listViewPaint.Items.Add(lvi);
                             listViewPaint.EndUpdate();
                         });
@@ -125,7 +126,7 @@ namespace sylano
         {
             if (listViewPaint.SelectedIndices.Count > 0)
             {
-                ShowPlayDlg(listViewPaint.SelectedIndices[0]);
+                ShowPlayDlg((int)listViewPaint.SelectedItems[0].Tag);
             }
         }
     }

@@ -109,16 +109,17 @@ namespace sylano
                     sy_list = result.data;
                     for (int i = 0; i < sy_list.Count; i++)
                     {
-                        // One download per lesson, carrying the loop index i. The callback uses
-                        // the returned count as the item's image index.
+                        // One download per lesson, carrying the loop index i. A failed one is
+                        // skipped, so the item keeps its image under that count and the count in Tag.
                         ResourceFactory.DownLoadImageLarge(this.listViewReColor, sy_list[i].IMGURL, i, (result1) =>
                         {
                             // Each thumbnail is added under its own Begin/EndUpdate pair to limit
                             // redraws while images trickle in.
                             listViewReColor.BeginUpdate();
-                            imageListReColor.Images.Add(result1.image);
+                            imageListReColor.Images.Add(result1.count.ToString(), result1.image);
                             ListViewItem lvi = new ListViewItem();
-                            lvi.ImageIndex = result1.count;
+                            lvi.ImageKey = result1.count.ToString();
+                            lvi.Tag = result1.count;
                             listViewReColor.Items.Add(lvi);
                             listViewReColor.EndUpdate();
                         });
@@ -158,11 +159,11 @@ namespace sylano
 
         private void listViewReColor_Click(object sender, EventArgs e)
         {
-            // A click with no selection is ignored. The first selected index is the lesson
+            // A click with no selection is ignored. The first selected item's Tag is the lesson
             // position.
             if (listViewReColor.SelectedIndices.Count > 0)
             {
-                ShowPlayDlg(listViewReColor.SelectedIndices[0], ref sy_list);
+                ShowPlayDlg((int)listViewReColor.SelectedItems[0].Tag, ref sy_list);
             }
         }
 

@@ -87,14 +87,15 @@ namespace sylano
                     this.sy_list = result.data;
                     for (int i = 0; i < this.sy_list.Count; i++)
                     {
-                        // Each image arrives asynchronously, so items are added in completion
-                        // order; the item's ImageIndex comes from result1.count.
+                        // Each image arrives asynchronously and a failed one is skipped, so an
+                        // item keeps its image under its lesson position and that position in Tag.
                         ResourceFactory.DownLoadImageLarge(this.listViewReShape, this.sy_list[i].IMGURL, i, result1 =>
                         {
                             this.listViewReShape.BeginUpdate();
-                            this.imageListReShape.Images.Add(result1.image);
+                            this.imageListReShape.Images.Add(result1.count.ToString(), result1.image);
                             ListViewItem item = new ListViewItem {
-                                ImageIndex = result1.count
+                                ImageKey = result1.count.ToString(),
+                                Tag = result1.count
                             };
                             this.listViewReShape.Items.Add(item);
                             this.listViewReShape.EndUpdate();
@@ -137,8 +138,8 @@ namespace sylano
         {
             if (this.listViewReShape.SelectedItems.Count > 0)
             {
-                // The selected item's index is used as the lesson position in sy_list.
-                this.ShowPlayDlg(this.listViewReShape.SelectedIndices[0], ref this.sy_list);
+                // The selected item's Tag is its lesson position in sy_list.
+                this.ShowPlayDlg((int)this.listViewReShape.SelectedItems[0].Tag, ref this.sy_list);
             }
         }
 

@@ -56,7 +56,7 @@ namespace sylano.Tests
         /// <summary>
         /// Opens the first lesson and answers wrong, then right: each is told by its sound.
         /// </summary>
-        private static void RightAndWrong<T>(string nav, string listName, object wrong, object right, string prompt) where T : Form
+        private static Form RightAndWrong<T>(string nav, string listName, object wrong, object right, string prompt) where T : Form
         {
             Form page = Ui.OpenPage<T>("13900000011", nav);
             string[] sounds = new string[3];
@@ -74,6 +74,7 @@ namespace sylano.Tests
             OpenLesson(Ui.Get<ListView>(page, listName), 4, 0);
             Ui.WaitFor(() => sounds[2] != null);
             Assert.Equal(new[] { prompt, "g_error_man", "g_correct_man" }, sounds);
+            return page;
         }
 
         [Fact]
@@ -85,7 +86,18 @@ namespace sylano.Tests
         [Fact]
         public void RecognisingShapesTellsRightFromWrong()
         {
-            Ui.Run(() => RightAndWrong<RecognizeShapeForm>("认形状", "listViewReShape", Model.SHAPE_SQUARE, Model.SHAPE_CIRCULAR, "c_circular"));
+            Ui.Run(() =>
+            {
+                Form page = RightAndWrong<RecognizeShapeForm>("认形状", "listViewReShape", Model.SHAPE_SQUARE, Model.SHAPE_CIRCULAR, "c_circular");
+                // The second lesson has no picture on the server, so the second item is the third lesson.
+                int opened = -1;
+                Ui.OnDialog(player => { opened = ((RecognizeShapePlayerForm)player).pos; player.Close(); });
+                ListView list = Ui.Get<ListView>(page, "listViewReShape");
+                list.SelectedItems.Clear();
+                OpenLesson(list, 4, 1);
+                Ui.WaitFor(() => opened != -1);
+                Assert.Equal(2, opened);
+            });
         }
 
         [Fact]

@@ -46,7 +46,6 @@ namespace SylanoServer
             JsonObject account = SignedIn(request, out JsonObject refusal);
             if (account == null)
             {
-                refusal["data"] = Page(new JsonNode[0], request);
                 return refusal;
             }
             IEnumerable<JsonNode> rows;
