@@ -383,8 +383,8 @@ namespace sylano
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(MainForm_FormClosing);
-            this.Load += new EventHandler(this.MainUser_Load);
-            this.SizeChanged += new EventHandler(this.MainUser_SizeChanged);
+            this.Load += new EventHandler(this.MainForm_Load);
+            this.SizeChanged += new EventHandler(this.MainForm_SizeChanged);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MainForm_KeyDown);
             this.panelMain.ResumeLayout(false);
             this.flowLayoutPanel1.ResumeLayout(false);

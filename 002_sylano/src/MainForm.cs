@@ -14,9 +14,9 @@ namespace sylano
             InitializeComponent();
         }
 
-        private void MainUser_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
-            MainUser_SizeChanged(null, null);
+            MainForm_SizeChanged(null, null);
             loadData();
 
 
@@ -164,7 +164,7 @@ namespace sylano
 
 
 
-        private void MainUser_SizeChanged(object sender, EventArgs e)
+        private void MainForm_SizeChanged(object sender, EventArgs e)
         {
         }
 
@@ -310,10 +310,9 @@ namespace sylano
         private void MainForm_KeyDown(object sender, KeyEventArgs e)
         {
 
-            // 116 is the key code for F5. KeyPreview is on, so F5 reaches this handler even when a
-            // child control has focus. It calls every registered view's refresh, not just this
-            // form's.
-            if (e.KeyValue == 116)
+            // KeyPreview is on, so F5 reaches this handler even when a child control has focus. It
+            // calls every registered view's refresh, not just this form's.
+            if (e.KeyValue == (int)Keys.F5)
             {
                 foreach (var item in Program.action.Values)
                 {
