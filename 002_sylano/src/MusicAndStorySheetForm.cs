@@ -39,7 +39,7 @@ namespace sylano
 
         private void updateButton()
         {
-            buttonPlay.Text = playState == 1 ? "暂停" : "播放";
+            buttonPlay.Text = playState == Model.MUSIC_PLAY ? "暂停" : "播放";
         }
 
         private void playListView_Click(object sender, EventArgs e)
@@ -48,7 +48,7 @@ namespace sylano
             {
                 current_pos = playListView.SelectedIndices[0];
                 labelName.Text = sy_play_list[current_pos].TITLE;
-                playState = 1;
+                playState = Model.MUSIC_PLAY;
                 updateButton();
                 playSelectedMp3(current_pos);
             }
@@ -57,7 +57,7 @@ namespace sylano
         private void buttonPlay_Click(object sender, EventArgs e)
         {
             // MusicForm暂停正在播放的歌曲，其他状态下播放
-            playState = playState == 1 ? 2 : 1;
+            playState = playState == Model.MUSIC_PLAY ? Model.MUSIC_PAUSE : Model.MUSIC_PLAY;
             updateButton();
             playOrPauseMedia();
         }

@@ -44,9 +44,9 @@ namespace sylano
         private void MusicForm_Load(object sender, EventArgs e)
         {
             axWindowsMediaPlayer1.Visible = false;
-            // 3 is neither playing nor paused, so the first press of the play button starts a
-            // track instead of resuming.
-            playState = 3;
+            // Stopped is neither playing nor paused, so the first press of the play button starts
+            // a track instead of resuming.
+            playState = Model.MUSIC_STOP;
             trackBar1.Minimum = 0;
             trackBar1.Maximum = 100;
             // These handlers are attached before loadData, since setting VirtualListSize makes the
@@ -76,12 +76,12 @@ namespace sylano
         public void PauseMediaPlay()
         {
             //检测是否在播放
-            if (playState == 1)
+            if (playState == Model.MUSIC_PLAY)
             {
                 // This pauses only a track that is playing. A paused or stopped player is left
                 // unchanged.
                 timerTrack.Stop();
-                playState = 2;
+                playState = Model.MUSIC_PAUSE;
                 axWindowsMediaPlayer1.Ctlcontrols.pause();
                 updataUI();
             }
@@ -293,7 +293,7 @@ namespace sylano
 
         private void updataUI()
         {
-            if (playState == 1)
+            if (playState == Model.MUSIC_PLAY)
             {
                 skinButtonPlay.DownBack = Properties.Resources.sy_music_listitem_stop;
                 skinButtonPlay.MouseBack = Properties.Resources.sy_music_listitem_stop;
@@ -335,7 +335,7 @@ namespace sylano
             duration = 0;
             // This must be set before playMp3, because updataUI inside it picks the pause or play
             // icon from playState.
-            playState = 1;
+            playState = Model.MUSIC_PLAY;
             playMp3(url);
             timerTrack.Start();
         }
@@ -585,9 +585,8 @@ namespace sylano
 
         private void trackBar1_Scroll(object sender, EventArgs e)
         {
-            // Seeking is allowed only while playing (1) or paused (2). Other states have no loaded
-            // track.
-            if (playState == 1 || playState == 2)
+            // Seeking is allowed only while playing or paused. Other states have no loaded track.
+            if (playState == Model.MUSIC_PLAY || playState == Model.MUSIC_PAUSE)
             {
                 // This maps the bar back to seconds, e.g. 25 on a 180 s track seeks to 45 s.
                 double value = ((double)trackBar1.Value / 100) * duration;
@@ -622,7 +621,7 @@ namespace sylano
         }
         private void trackScoll(double val)
         {
-            if (playState == 1 || playState == 2)
+            if (playState == Model.MUSIC_PLAY || playState == Model.MUSIC_PAUSE)
             {
                 // val is taken as a fraction of the track, e.g. 0.5 of 180 s seeks to 90 s.
                 double value = val * duration;
@@ -630,21 +629,21 @@ namespace sylano
             }
         }
         /// <summary>
-        /// playState 1 pauses and 2 resumes. Any other value, such as the 3 set on load, starts the
-        /// track at current_pos from the beginning.
+        /// Playing pauses and paused resumes. Any other state, such as the stop set on load, starts
+        /// the track at current_pos from the beginning.
         /// </summary>
         private void playOrPause()
         {
-            if (playState == 1)
+            if (playState == Model.MUSIC_PLAY)
             {
                 timerTrack.Stop();
-                playState = 2;
+                playState = Model.MUSIC_PAUSE;
                 axWindowsMediaPlayer1.Ctlcontrols.pause();
                 updataUI();
             }
-            else if (playState == 2)
+            else if (playState == Model.MUSIC_PAUSE)
             {
-                playState = 1;
+                playState = Model.MUSIC_PLAY;
                 axWindowsMediaPlayer1.Ctlcontrols.play();
                 updataUI();
                 timerTrack.Start();
