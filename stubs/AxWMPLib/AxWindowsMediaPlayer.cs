@@ -36,7 +36,7 @@ namespace AxWMPLib
 
         public AxWindowsMediaPlayer()
         {
-            Ctlcontrols = new Controls(this);
+            Ctlcontrols = new PlayerControls(this);
             clock.Tick += (sender, e) => tick();
             clock.Start();
         }
@@ -45,7 +45,7 @@ namespace AxWMPLib
         public bool enableContextMenu { get; set; }
         public Settings settings { get; } = new Settings();
         public Media currentMedia { get; } = new Media();
-        public Controls Ctlcontrols { get; }
+        public PlayerControls Ctlcontrols { get; }
 
         /// <summary>
         /// 1 stopped, 2 paused, 3 playing, 8 ended, 10 ready.
@@ -146,11 +146,11 @@ namespace AxWMPLib
             public double duration { get; internal set; }
         }
 
-        public class Controls
+        public class PlayerControls
         {
             private readonly AxWindowsMediaPlayer player;
 
-            internal Controls(AxWindowsMediaPlayer player)
+            internal PlayerControls(AxWindowsMediaPlayer player)
             {
                 this.player = player;
             }
