@@ -272,84 +272,82 @@ namespace sylano
         }
 
         /// <summary>
-        /// Module numbers run from 1 to 15 in the same order as the fields in setControlState:
-        /// drawing small, middle and large first, then literacy, practice and play. Each handler
-        /// must keep its number and its own box, or the dialog switches a different module from the
-        /// one clicked.
+        /// Each handler passes its own module (Model.SY_MODLE_*) and its own box, or the dialog
+        /// switches a different module from the one clicked.
         /// </summary>
         private void userCheckBoxDrawSmall_Click(object sender, EventArgs e)
         {
-            changeModelControl(1, userCheckBoxDrawSmall);
+            changeModelControl(Model.SY_MODLE_DRAW_SMALL, userCheckBoxDrawSmall);
         }
 
         private void userCheckBoxDrawMiddle_Click(object sender, EventArgs e)
         {
-            changeModelControl(2, userCheckBoxDrawMiddle);
+            changeModelControl(Model.SY_MODLE_DRAW_MIDDLE, userCheckBoxDrawMiddle);
         }
 
         private void userCheckBoxDrawLarge_Click(object sender, EventArgs e)
         {
-            changeModelControl(3, userCheckBoxDrawLarge);
+            changeModelControl(Model.SY_MODLE_DRAW_LARGE, userCheckBoxDrawLarge);
         }
 
         private void userCheckBoxLiteracyMath_Click(object sender, EventArgs e)
         {
-            changeModelControl(4, userCheckBoxLiteracyMath);
+            changeModelControl(Model.SY_MODLE_LITERACY_MATH, userCheckBoxLiteracyMath);
         }
 
         private void userCheckBoxLiteracyPinyin_Click(object sender, EventArgs e)
         {
-            changeModelControl(5, userCheckBoxLiteracyPinyin);
+            changeModelControl(Model.SY_MODLE_LITERACY_PINYIN, userCheckBoxLiteracyPinyin);
         }
 
         private void userCheckBoxLiteracyHanzi_Click(object sender, EventArgs e)
         {
-            changeModelControl(6, userCheckBoxLiteracyHanzi);
+            changeModelControl(Model.SY_MODLE_LITERACY_HANZI, userCheckBoxLiteracyHanzi);
         }
 
         private void userCheckBoxLiteracyEnglish_Click(object sender, EventArgs e)
         {
-            changeModelControl(7, userCheckBoxLiteracyEnglish);
+            changeModelControl(Model.SY_MODLE_LITERACY_ENGLISH, userCheckBoxLiteracyEnglish);
         }
 
         private void userCheckBoxPracticeMath_Click(object sender, EventArgs e)
         {
-            changeModelControl(8, userCheckBoxPracticeMath);
+            changeModelControl(Model.SY_MODLE_PRACTICE_MATH, userCheckBoxPracticeMath);
         }
 
         private void userCheckBoxPracticePinyin_Click(object sender, EventArgs e)
         {
-            changeModelControl(9, userCheckBoxPracticePinyin);
+            changeModelControl(Model.SY_MODLE_PRACTICE_PINYIN, userCheckBoxPracticePinyin);
         }
 
         private void userCheckBoxPracticeHanzi_Click(object sender, EventArgs e)
         {
-            changeModelControl(10, userCheckBoxPracticeHanzi);
+            changeModelControl(Model.SY_MODLE_PRACTICE_HANZI, userCheckBoxPracticeHanzi);
         }
 
         private void userCheckBoxPracticeEnglish_Click(object sender, EventArgs e)
         {
-            changeModelControl(11, userCheckBoxPracticeEnglish);
+            changeModelControl(Model.SY_MODLE_PRACTICE_ENGLISH, userCheckBoxPracticeEnglish);
         }
 
         private void userCheckBoxPlayPaintColor_Click(object sender, EventArgs e)
         {
-            changeModelControl(12, userCheckBoxPlayPaintColor);
+            changeModelControl(Model.SY_MODLE_PLAY_PAINTCOLOR, userCheckBoxPlayPaintColor);
         }
 
         private void userCheckBoxPlayReColor_Click(object sender, EventArgs e)
         {
-            changeModelControl(13, userCheckBoxPlayReColor);
+            changeModelControl(Model.SY_MODLE_PLAY_RECOLOR, userCheckBoxPlayReColor);
         }
 
         private void userCheckBoxPlayReShape_Click(object sender, EventArgs e)
         {
-            changeModelControl(14, userCheckBoxPlayReShape);
+            changeModelControl(Model.SY_MODLE_PLAY_RESHAPE, userCheckBoxPlayReShape);
         }
 
         private void userCheckBoxPlayStory_Click(object sender, EventArgs e)
         {
-            changeModelControl(15, userCheckBoxPlayStory);
+            changeModelControl(Model.SY_MODLE_PLAY_STORY, userCheckBoxPlayStory);
         }
     }
 }
