@@ -92,7 +92,7 @@ namespace sylano
                 Program.literacyDuration = int.Parse(Program.parentInfo.literacy_duration);
                 Program.practiceDuration = int.Parse(Program.parentInfo.practice_duration);
                 Program.playDuration = int.Parse(Program.parentInfo.play_duration);
-                for (int model = 1; model <= 5; model++)
+                for (int model = Model.SY_PARENT_CLT_SOFTWARE; model <= Model.SY_PARENT_CLT_PLAY; model++)
                 {
                     if (UtilFactory.parentField(model, "status") == "1" && UtilFactory.parentField(model, "style") == "2")
                     {
@@ -128,7 +128,7 @@ namespace sylano
             {
                 return;
             }
-            for (int model = 1; model <= 5; model++)
+            for (int model = Model.SY_PARENT_CLT_SOFTWARE; model <= Model.SY_PARENT_CLT_PLAY; model++)
             {
                 if (UtilFactory.parentField(model, "status") != "1" || UtilFactory.parentField(model, "style") != "2")
                 {
@@ -136,19 +136,19 @@ namespace sylano
                 }
                 switch (model)
                 {
-                    case 1:
+                    case Model.SY_PARENT_CLT_SOFTWARE:
                         Program.softwareDuration--;
                         break;
-                    case 2:
+                    case Model.SY_PARENT_CLT_DRAW:
                         Program.drawDuration--;
                         break;
-                    case 3:
+                    case Model.SY_PARENT_CLT_LITERACY:
                         Program.literacyDuration--;
                         break;
-                    case 4:
+                    case Model.SY_PARENT_CLT_PRACTICE:
                         Program.practiceDuration--;
                         break;
-                    case 5:
+                    case Model.SY_PARENT_CLT_PLAY:
                         Program.playDuration--;
                         break;
                 }

@@ -148,23 +148,22 @@ namespace sylano
         //删除不同模块的解锁文件
         private void deleteAllUnlockFile(int model)
         {
-            // Models 1 to 5 are software, draw, literacy, practice and play. Any other value
-            // clears all five marks.
+            // Any value other than the five modules clears all five marks.
             switch (model)
             {
-                case 1://整个软件
+                case Model.SY_PARENT_CLT_SOFTWARE://整个软件
                     UtilFactory.deleteTxtFile(Program.softwareUlockFilename);
                     break;
-                case 2://写字模块
+                case Model.SY_PARENT_CLT_DRAW://写字模块
                     UtilFactory.deleteTxtFile(Program.drawUlockFilename);
                     break;
-                case 3://识字模块
+                case Model.SY_PARENT_CLT_LITERACY://识字模块
                     UtilFactory.deleteTxtFile(Program.literacyUlockFilename);
                     break;
-                case 4://练习模块
+                case Model.SY_PARENT_CLT_PRACTICE://练习模块
                     UtilFactory.deleteTxtFile(Program.practiceUlockFilename);
                     break;
-                case 5://互动学习模块
+                case Model.SY_PARENT_CLT_PLAY://互动学习模块
                     UtilFactory.deleteTxtFile(Program.playUlockFilename);
                     break;
                 default:
@@ -408,29 +407,29 @@ namespace sylano
         //在开启和修改时长模式时，需要修改时长
         private int changeParentDuration(int model, int hasUsedTimeValue)
         {
-            // Stays 0 for a model outside 1 to 5, and no global is changed.
+            // Stays 0 for any other model, and no global is changed.
             int now = 0;
             switch (model)
             {
-                case 1:
+                case Model.SY_PARENT_CLT_SOFTWARE:
                     // Remaining time is the configured total minus the time already used. For
                     // example, "45" with 20 used gives 25.
                     Program.softwareDuration = int.Parse(Program.parentInfo.software_duration) - hasUsedTimeValue;
                     now = Program.softwareDuration;
                     break;
-                case 2:
+                case Model.SY_PARENT_CLT_DRAW:
                     Program.drawDuration = int.Parse(Program.parentInfo.draw_duration) - hasUsedTimeValue;
                     now = Program.drawDuration;
                     break;
-                case 3:
+                case Model.SY_PARENT_CLT_LITERACY:
                     Program.literacyDuration = int.Parse(Program.parentInfo.literacy_duration) - hasUsedTimeValue;
                     now = Program.literacyDuration;
                     break;
-                case 4:
+                case Model.SY_PARENT_CLT_PRACTICE:
                     Program.practiceDuration = int.Parse(Program.parentInfo.practice_duration) - hasUsedTimeValue;
                     now = Program.practiceDuration;
                     break;
-                case 5:
+                case Model.SY_PARENT_CLT_PLAY:
                     Program.playDuration = int.Parse(Program.parentInfo.play_duration) - hasUsedTimeValue;
                     now = Program.playDuration;
                     break;
@@ -445,7 +444,7 @@ namespace sylano
             int hasUsedTime = 0;
             switch (model)
             {
-                case 1://整个软件
+                case Model.SY_PARENT_CLT_SOFTWARE://整个软件
                     if (Program.parentInfo.software_status == "1" && Program.parentInfo.software_style == "2")
                     {
                         // A negative remaining time means the budget was overrun. Used time is
@@ -462,7 +461,7 @@ namespace sylano
 
                     }
                     break;
-                case 2:
+                case Model.SY_PARENT_CLT_DRAW:
                     if (Program.parentInfo.draw_status == "1" && Program.parentInfo.draw_style == "2")
                     {
 
@@ -477,7 +476,7 @@ namespace sylano
 
                     }
                     break;
-                case 3:
+                case Model.SY_PARENT_CLT_LITERACY:
                     if (Program.parentInfo.literacy_status == "1" && Program.parentInfo.literacy_style == "2")
                     {
                         if (Program.literacyDuration < 0)
@@ -491,7 +490,7 @@ namespace sylano
 
                     }
                     break;
-                case 4:
+                case Model.SY_PARENT_CLT_PRACTICE:
                     if (Program.parentInfo.practice_status == "1" && Program.parentInfo.practice_style == "2")
                     {
                         if (Program.practiceDuration < 0)
@@ -505,7 +504,7 @@ namespace sylano
 
                     }
                     break;
-                case 5:
+                case Model.SY_PARENT_CLT_PLAY:
                     if (Program.parentInfo.play_status == "1" && Program.parentInfo.play_style == "2")
                     {
                         if (Program.playDuration < 0)
@@ -528,19 +527,19 @@ namespace sylano
         {
             switch (modelvalue)
             {
-                case 1://整个软件
+                case Model.SY_PARENT_CLT_SOFTWARE://整个软件
                     buttonSoftWare.Visible = b;
                     break;
-                case 2://写字模块
+                case Model.SY_PARENT_CLT_DRAW://写字模块
                     buttonDraw.Visible = b;
                     break;
-                case 3://识字模块
+                case Model.SY_PARENT_CLT_LITERACY://识字模块
                     buttonLiteracy.Visible = b;
                     break;
-                case 4://练习模块
+                case Model.SY_PARENT_CLT_PRACTICE://练习模块
                     buttonPractice.Visible = b;
                     break;
-                case 5://互动学习模块
+                case Model.SY_PARENT_CLT_PLAY://互动学习模块
                     buttonPlay.Visible = b;
                     break;
             }
@@ -549,29 +548,28 @@ namespace sylano
 //各个模块的家长控制按钮
         private void userCheckBoxSoftware_Click(object sender, EventArgs e)
         {
-            // Each module passes its own number (1 to 5) and its fixed-time radio button. Both
-            // must match the groups in deleteAllUnlockFile and setBtnVisibly.
-            openParentControl(userCheckBoxSoftware.isCheck, 1, radioButtonSoftwareFixed, userCheckBoxSoftware);
+            // Each module passes its own Model.SY_PARENT_CLT_* and its fixed-time radio button.
+            openParentControl(userCheckBoxSoftware.isCheck, Model.SY_PARENT_CLT_SOFTWARE, radioButtonSoftwareFixed, userCheckBoxSoftware);
         }
 
         private void userCheckBoxDraw_Click(object sender, EventArgs e)
         {
-            openParentControl(userCheckBoxDraw.isCheck, 2, radioButtonDrawFixed, userCheckBoxDraw);
+            openParentControl(userCheckBoxDraw.isCheck, Model.SY_PARENT_CLT_DRAW, radioButtonDrawFixed, userCheckBoxDraw);
         }
 
         private void userCheckBoxLiteracy_Click(object sender, EventArgs e)
         {
-            openParentControl(userCheckBoxLiteracy.isCheck, 3, radioButtonLiteracyFixed, userCheckBoxLiteracy);
+            openParentControl(userCheckBoxLiteracy.isCheck, Model.SY_PARENT_CLT_LITERACY, radioButtonLiteracyFixed, userCheckBoxLiteracy);
         }
 
         private void userCheckBoxPractice_Click(object sender, EventArgs e)
         {
-            openParentControl(userCheckBoxPractice.isCheck, 4, radioButtonPracticeFixed, userCheckBoxPractice);
+            openParentControl(userCheckBoxPractice.isCheck, Model.SY_PARENT_CLT_PRACTICE, radioButtonPracticeFixed, userCheckBoxPractice);
         }
 
         private void userCheckBoxPlay_Click(object sender, EventArgs e)
         {
-            openParentControl(userCheckBoxPlay.isCheck, 5, radioButtonPlayFixed, userCheckBoxPlay);
+            openParentControl(userCheckBoxPlay.isCheck, Model.SY_PARENT_CLT_PLAY, radioButtonPlayFixed, userCheckBoxPlay);
         }
         //更改模块家长控制设置
         private void updateParentControl(int model, RadioButton radioBtn)
@@ -614,27 +612,27 @@ namespace sylano
         private void buttonSoftWare_Click(object sender, EventArgs e)
         {
             // Module numbers here must match the ones used by the switch handlers.
-            updateParentControl(1, radioButtonSoftwareFixed);
+            updateParentControl(Model.SY_PARENT_CLT_SOFTWARE, radioButtonSoftwareFixed);
         }
 
         private void buttonDraw_Click(object sender, EventArgs e)
         {
-            updateParentControl(2, radioButtonDrawFixed);
+            updateParentControl(Model.SY_PARENT_CLT_DRAW, radioButtonDrawFixed);
         }
 
         private void buttonLiteracy_Click(object sender, EventArgs e)
         {
-            updateParentControl(3, radioButtonLiteracyFixed);
+            updateParentControl(Model.SY_PARENT_CLT_LITERACY, radioButtonLiteracyFixed);
         }
 
         private void buttonPractice_Click(object sender, EventArgs e)
         {
-            updateParentControl(4, radioButtonPracticeFixed);
+            updateParentControl(Model.SY_PARENT_CLT_PRACTICE, radioButtonPracticeFixed);
         }
 
         private void buttonPlay_Click(object sender, EventArgs e)
         {
-            updateParentControl(5, radioButtonPlayFixed);
+            updateParentControl(Model.SY_PARENT_CLT_PLAY, radioButtonPlayFixed);
         }
 
         private void buttonUpdatePassword_Click(object sender, EventArgs e)
