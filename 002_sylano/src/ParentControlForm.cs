@@ -391,11 +391,11 @@ namespace sylano
                         // Passing 0 as used time gives the full configured duration. For example,
                         // a duration of "60" sets the module's remaining time to 60, and 60 is
                         // what gets uploaded.
-                        int hasUseTime = changeParentDuration(model, 0);
+                        int leaveTime = changeParentDuration(model, 0);
                         manageTimer(1);
                         deleteAllUnlockFile(model);
                         //设置上传时间
-                        UserFactory.setSingleModelLeaveTime(this, model + "", UtilFactory.getDatatime(), hasUseTime + "", (RootEntity<ParentTimeEntity> result) =>
+                        UserFactory.setSingleModelLeaveTime(this, model + "", UtilFactory.getDatatime(), leaveTime + "", (RootEntity<ParentTimeEntity> result) =>
                         {
                             string leavetime = result.data.software_datatime;
                         });
@@ -408,34 +408,34 @@ namespace sylano
         private int changeParentDuration(int model, int hasUsedTimeValue)
         {
             // Stays 0 for any other model, and no global is changed.
-            int now = 0;
+            int leaveTime = 0;
             switch (model)
             {
                 case Model.SY_PARENT_CLT_SOFTWARE:
                     // Remaining time is the configured total minus the time already used. For
                     // example, "45" with 20 used gives 25.
                     Program.softwareDuration = int.Parse(Program.parentInfo.software_duration) - hasUsedTimeValue;
-                    now = Program.softwareDuration;
+                    leaveTime = Program.softwareDuration;
                     break;
                 case Model.SY_PARENT_CLT_DRAW:
                     Program.drawDuration = int.Parse(Program.parentInfo.draw_duration) - hasUsedTimeValue;
-                    now = Program.drawDuration;
+                    leaveTime = Program.drawDuration;
                     break;
                 case Model.SY_PARENT_CLT_LITERACY:
                     Program.literacyDuration = int.Parse(Program.parentInfo.literacy_duration) - hasUsedTimeValue;
-                    now = Program.literacyDuration;
+                    leaveTime = Program.literacyDuration;
                     break;
                 case Model.SY_PARENT_CLT_PRACTICE:
                     Program.practiceDuration = int.Parse(Program.parentInfo.practice_duration) - hasUsedTimeValue;
-                    now = Program.practiceDuration;
+                    leaveTime = Program.practiceDuration;
                     break;
                 case Model.SY_PARENT_CLT_PLAY:
                     Program.playDuration = int.Parse(Program.parentInfo.play_duration) - hasUsedTimeValue;
-                    now = Program.playDuration;
+                    leaveTime = Program.playDuration;
                     break;
             }
 
-            return now;
+            return leaveTime;
         }
         //得到模块已使用的时间
         private int getHasUsedTime(int model)
@@ -597,10 +597,10 @@ namespace sylano
                 if (longTimeForm.DialogResult == DialogResult.OK)
                 {
                     // Returns the new remaining time, which is what gets uploaded.
-                    int statess = changeParentDuration(model, hasUsedTime);
+                    int leaveTime = changeParentDuration(model, hasUsedTime);
                     manageTimer(1);
                     deleteAllUnlockFile(model);
-                    UserFactory.setSingleModelLeaveTime(this, model + "", UtilFactory.getDatatime(), statess + "", (RootEntity<ParentTimeEntity> result) =>
+                    UserFactory.setSingleModelLeaveTime(this, model + "", UtilFactory.getDatatime(), leaveTime + "", (RootEntity<ParentTimeEntity> result) =>
                     {
                         string leavetime = result.data.software_datatime;
                     });
