@@ -198,7 +198,7 @@ namespace sylano
 
         private void skinButton_充值_Click(object sender, EventArgs e)
         {
-            if(UtilFactory.rechargePay(0))
+            if(UtilFactory.rechargePay(Model.SY_RECHARGE_M_ALL))
             {
                 UserFactory.getrefreshMember(this, (action) => {
                     if (userinfo.type == "2")

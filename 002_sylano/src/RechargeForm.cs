@@ -14,7 +14,7 @@ namespace sylano
         /// <summary>
         /// 解锁范围，见Model.SY_RECHARGE_M_*
         /// </summary>
-        public int sy_model = 0;
+        public int sy_model = Model.SY_RECHARGE_M_ALL;
 
         private string ordersn;
         private string payType;

@@ -11,7 +11,7 @@ namespace sylano
     /// </summary>
     public class RechargeModelForm : Form
     {
-        public int sy_model = 0;
+        public int sy_model = Model.SY_RECHARGE_M_ALL;
 
         private void RechargeModelForm_Load(object sender, EventArgs e)
         {
@@ -24,34 +24,34 @@ namespace sylano
             // the all-courses option, so one button is always checked after Load.
             switch (sy_model)
             {
-                case 1:
+                case Model.SY_RECHARGE_M_DRAW_SMALL:
                     radioButtonDrawSmall.Checked = true;
                     break;
-                case 2:
+                case Model.SY_RECHARGE_M_DRAW_MIDDLE:
                     radioButtonDrawMiddle.Checked = true;
                     break;
-                case 3:
+                case Model.SY_RECHARGE_M_DRAW_LARGE:
                     radioButtonDrawLarge.Checked = true;
                     break;
-                case 4:
+                case Model.SY_RECHARGE_M_PINYIN:
                     radioButtonPinyin.Checked = true;
                     break;
-                case 5:
+                case Model.SY_RECHARGE_M_MATH:
                     radioButtonMath.Checked = true;
                     break;
-                case 6:
+                case Model.SY_RECHARGE_M_HANZI:
                     radioButtonHanzi.Checked = true;
                     break;
-                case 7:
+                case Model.SY_RECHARGE_M_ENGLISH:
                     radioButtonEnglish.Checked = true;
                     break;
-                case 8:
+                case Model.SY_RECHARGE_M_PAINT_SMALL:
                     radioButtonPaintSmall.Checked = true;
                     break;
-                case 9:
+                case Model.SY_RECHARGE_M_PAINT_MIDDLE:
                     radioButtonPaintMiddle.Checked = true;
                     break;
-                case 10:
+                case Model.SY_RECHARGE_M_PAINT_LARGE:
                     radioButtonPaintLarge.Checked = true;
                     break;
                 default:
@@ -84,52 +84,52 @@ namespace sylano
             // branches assigns sy_model.
             if (radioButtonDrawSmall.Checked)
             {
-                sy_model = 1;
+                sy_model = Model.SY_RECHARGE_M_DRAW_SMALL;
             }
             if (radioButtonDrawMiddle.Checked)
             {
-                sy_model = 2;
+                sy_model = Model.SY_RECHARGE_M_DRAW_MIDDLE;
             }
             if (radioButtonDrawLarge.Checked)
             {
-                sy_model = 3;
+                sy_model = Model.SY_RECHARGE_M_DRAW_LARGE;
             }
             if (radioButtonPinyin.Checked)
             {
-                sy_model = 4;
+                sy_model = Model.SY_RECHARGE_M_PINYIN;
             }
             if (radioButtonMath.Checked)
             {
-                sy_model = 5;
+                sy_model = Model.SY_RECHARGE_M_MATH;
             }
             if (radioButtonHanzi.Checked)
             {
-                sy_model = 6;
+                sy_model = Model.SY_RECHARGE_M_HANZI;
             }
             if (radioButtonEnglish.Checked)
             {
-                sy_model = 7;
+                sy_model = Model.SY_RECHARGE_M_ENGLISH;
             }
             if (radioButtonPaintSmall.Checked)
             {
-                sy_model = 8;
+                sy_model = Model.SY_RECHARGE_M_PAINT_SMALL;
             }
             if (radioButtonPaintMiddle.Checked)
             {
-                sy_model = 9;
+                sy_model = Model.SY_RECHARGE_M_PAINT_MIDDLE;
             }
             if (radioButtonPaintLarge.Checked)
             {
-                sy_model = 10;
+                sy_model = Model.SY_RECHARGE_M_PAINT_LARGE;
             }
             if (radioButtonGlobal.Checked)
             {
-                sy_model = 0;
+                sy_model = Model.SY_RECHARGE_M_ALL;
             }
 
             // Code 0 opens the full payment form. Every other code opens the single-scope form
             // with the same code.
-            if (sy_model == 0)
+            if (sy_model == Model.SY_RECHARGE_M_ALL)
             {
                 RechargeForm form = new RechargeForm();
                 form.sy_model = sy_model;
