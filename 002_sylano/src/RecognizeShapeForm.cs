@@ -34,20 +34,20 @@ namespace sylano
         {
             if (Program.userinfo.type == "2")
             {
-                string str = "-1";
+                string state;
                 if (this.sy_leavel == 1)
                 {
-                    str = Program.userinfo.status;
+                    state = Program.userinfo.status;
                 }
                 else if (this.sy_leavel == 2)
                 {
-                    str = Program.userinfo.status_middle;
+                    state = Program.userinfo.status_middle;
                 }
                 else
                 {
-                    str = Program.userinfo.status_large;
+                    state = Program.userinfo.status_large;
                 }
-                if (str != "2")
+                if (state != "2")
                 {
                     MessageBox.Show("请到个人中心充值，谢谢！", "提示！");
                     return false;
@@ -157,7 +157,7 @@ namespace sylano
             this.components = new Container();
             this.imageListReShape = new ImageList(this.components);
             this.listViewReShape = new DoubleBufferListView();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.imageListReShape.ColorDepth = ColorDepth.Depth8Bit;
             this.imageListReShape.ImageSize = new Size(170, 170);
             this.imageListReShape.TransparentColor = Color.Transparent;
@@ -167,20 +167,20 @@ namespace sylano
             this.listViewReShape.Location = new Point(0, -5);
             this.listViewReShape.Margin = new Padding(4, 4, 4, 4);
             this.listViewReShape.Name = "listViewReShape";
-            this.listViewReShape.Size = new Size(0x4ee, 710);
+            this.listViewReShape.Size = new Size(1262, 710);
             this.listViewReShape.TabIndex = 0;
             this.listViewReShape.UseCompatibleStateImageBehavior = false;
             this.listViewReShape.Click += new EventHandler(this.listViewReShape_Click);
-            base.AutoScaleDimensions = new SizeF(8f, 15f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x4ee, 0x2c1);
-            base.ControlBox = false;
-            base.Controls.Add(this.listViewReShape);
-            base.Margin = new Padding(4, 4, 4, 4);
-            base.Name = "RecognizeShapeForm";
+            this.AutoScaleDimensions = new SizeF(8f, 15f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(1262, 705);
+            this.ControlBox = false;
+            this.Controls.Add(this.listViewReShape);
+            this.Margin = new Padding(4, 4, 4, 4);
+            this.Name = "RecognizeShapeForm";
             this.Text = "RecognizeShapeForm";
-            base.Load += new EventHandler(this.RecognizeShapeForm_Load);
-            base.ResumeLayout(false);
+            this.Load += new EventHandler(this.RecognizeShapeForm_Load);
+            this.ResumeLayout(false);
         }
     }
 }
