@@ -101,12 +101,12 @@ namespace sylano
         public void loadData()
         {
 
-            UserFactory.getrefreshMember(this, (action) =>
+            UserFactory.getrefreshMember(this, (member) =>
             {
 
-                label_VIPNum.Text = action.child_number + "人";
-                label_commission.Text = action.money_record + "元";
-                label_withdraw.Text = action.paid + "元";
+                label_VIPNum.Text = member.child_number + "人";
+                label_commission.Text = member.money_record + "元";
+                label_withdraw.Text = member.paid + "元";
 
 
 
@@ -180,7 +180,7 @@ namespace sylano
             PersonalForm personalForm = new PersonalForm();
 
 
-            personalForm.userinfoAction = (re) =>
+            personalForm.userinfoAction = (user) =>
             {
                 loadData();
             };

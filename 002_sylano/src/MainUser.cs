@@ -65,7 +65,7 @@ namespace sylano
             // Registers this form's refresh under its hash code so that F5 in any registered view
             // reloads this one too. The entry is removed in FormClosing; without that, F5 would
             // still call loadData on a closed form.
-            Program.action.Add(this.GetHashCode(), (async) =>
+            Program.action.Add(this.GetHashCode(), (result) =>
             {
                 this.loadData();
             });
@@ -99,7 +99,7 @@ namespace sylano
         public void loadData()
         {
             //获得当前宝宝学生信息
-            UserFactory.getrefreshMember(this, (action) => {
+            UserFactory.getrefreshMember(this, (member) => {
                 // infoForm exists only for non-parent accounts, so this guard has to mirror the
                 // branch in MainUser_Load.
                 if (userinfo.type != "2")
@@ -145,7 +145,7 @@ namespace sylano
         private void skinButton_Header_Click(object sender, EventArgs e)
         {
             PersonalForm per = new PersonalForm();
-            per.userinfoAction = (re) => 
+            per.userinfoAction = (user) => 
             {
                 this.loadData();
             };
@@ -200,7 +200,7 @@ namespace sylano
         {
             if(UtilFactory.rechargePay(Model.SY_RECHARGE_M_ALL))
             {
-                UserFactory.getrefreshMember(this, (action) => {
+                UserFactory.getrefreshMember(this, (member) => {
                     if (userinfo.type == "2")
                     {
                         this.label_validity.Visible = true;
