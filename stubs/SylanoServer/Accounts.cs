@@ -15,12 +15,12 @@ namespace SylanoServer
             };
             routes["Index/pcupdate"] = request =>
             {
-                int.TryParse(P(request, "version"), out int version);
-                if (version >= int.Parse(S(data, "pc_version")))
+                int.TryParse(Param(request, "version"), out int version);
+                if (version >= int.Parse(Field(data, "pc_version")))
                 {
                     return Reply(1, "已是最新版本");
                 }
-                return Reply(0, "有新版本", new JsonObject { ["url"] = P(request, "_base") + S(data, "pc_file") });
+                return Reply(0, "有新版本", new JsonObject { ["url"] = Param(request, "_base") + Field(data, "pc_file") });
             };
             routes["Personne/summation"] = Summation;
             routes["Index/sendCode"] = SendCode;
@@ -32,7 +32,7 @@ namespace SylanoServer
                 {
                     return refusal;
                 }
-                if (P(request, "content").Trim() == "")
+                if (Param(request, "content").Trim() == "")
                 {
                     return Reply(1, "反馈内容不能为空");
                 }
@@ -40,8 +40,8 @@ namespace SylanoServer
                 {
                     account["feedback"] = feedback = new JsonArray();
                 }
-                feedback.Add(new JsonObject { ["content"] = P(request, "content"), ["add_time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
-                Console.WriteLine("意见反馈 " + S(account, "mobile") + ": " + P(request, "content"));
+                feedback.Add(new JsonObject { ["content"] = Param(request, "content"), ["add_time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") });
+                Console.WriteLine("意见反馈 " + Field(account, "mobile") + ": " + Param(request, "content"));
                 return Reply(0, "反馈成功");
             };
             routes["Personne/upload"] = request =>
@@ -55,7 +55,7 @@ namespace SylanoServer
                 {
                     return Reply(1, "没有上传文件");
                 }
-                string name = "upload/head/" + S(account, "key_id") + "_" + (uploads.Count + 1) + ".png";
+                string name = "upload/head/" + Field(account, "key_id") + "_" + (uploads.Count + 1) + ".png";
                 uploads[name] = files.Values.First();
                 return Reply(0, "上传成功", new JsonObject { ["file_name"] = name });
             };
@@ -66,12 +66,12 @@ namespace SylanoServer
                 {
                     return refusal;
                 }
-                if (P(request, "name").Trim() == "")
+                if (Param(request, "name").Trim() == "")
                 {
                     return Reply(1, "姓名不能为空");
                 }
-                account["name"] = P(request, "name").Trim();
-                account["heard_img"] = P(request, "heard_img");
+                account["name"] = Param(request, "name").Trim();
+                account["heard_img"] = Param(request, "heard_img");
                 return Reply(0, "修改成功", UserInfo(account));
             };
             routes["Parent/getParentControl"] = request =>
@@ -91,12 +91,12 @@ namespace SylanoServer
         /// </summary>
         private JsonObject Login(Dictionary<string, string> request)
         {
-            JsonObject account = Accounts.Select(a => a.AsObject()).FirstOrDefault(a => S(a, "mobile") == P(request, "mobile"));
+            JsonObject account = Accounts.Select(a => a.AsObject()).FirstOrDefault(a => Field(a, "mobile") == Param(request, "mobile"));
             if (account == null)
             {
                 return Reply(1, "该手机号未注册");
             }
-            if (S(account, "password") != P(request, "password"))
+            if (Field(account, "password") != Param(request, "password"))
             {
                 return Reply(1, "密码错误");
             }
@@ -111,7 +111,7 @@ namespace SylanoServer
         /// </summary>
         private JsonObject SendCode(Dictionary<string, string> request)
         {
-            string mobile = P(request, "mobile");
+            string mobile = Param(request, "mobile");
             if (mobile.Length != 11 || !mobile.All(char.IsDigit))
             {
                 return Reply(1, "手机号格式不正确");
@@ -127,33 +127,33 @@ namespace SylanoServer
         /// </summary>
         private string CheckNewAccount(Dictionary<string, string> request, string mobile, string password1, string password2, params string[] fields)
         {
-            if (fields.Append(mobile).Append(password1).Any(field => P(request, field).Trim() == ""))
+            if (fields.Append(mobile).Append(password1).Any(field => Param(request, field).Trim() == ""))
             {
                 return "请填写完整信息";
             }
-            if (!codes.TryGetValue(P(request, mobile), out string code) || code != P(request, "code"))
+            if (!codes.TryGetValue(Param(request, mobile), out string code) || code != Param(request, "code"))
             {
                 return "验证码错误";
             }
-            if (Accounts.Any(a => S(a, "mobile") == P(request, mobile)))
+            if (Accounts.Any(a => Field(a, "mobile") == Param(request, mobile)))
             {
                 return "该手机号已注册";
             }
-            if (P(request, password1) != P(request, password2))
+            if (Param(request, password1) != Param(request, password2))
             {
                 return "两次输入的密码不一致";
             }
-            codes.Remove(P(request, mobile));
+            codes.Remove(Param(request, mobile));
             return null;
         }
 
         private JsonObject NewAccount(Dictionary<string, string> request, JsonObject parent, string level, string type, string password)
         {
-            int keyId = Accounts.Max(a => int.Parse(S(a, "key_id"))) + 1;
+            int keyId = Accounts.Max(a => int.Parse(Field(a, "key_id"))) + 1;
             JsonObject account = new JsonObject
             {
-                ["key_id"] = keyId.ToString(), ["mobile"] = P(request, "mobile"), ["password"] = password, ["name"] = P(request, "name"),
-                ["level"] = level, ["type"] = type, ["parent_id"] = S(parent, "key_id"), ["heard_img"] = "",
+                ["key_id"] = keyId.ToString(), ["mobile"] = Param(request, "mobile"), ["password"] = password, ["name"] = Param(request, "name"),
+                ["level"] = level, ["type"] = type, ["parent_id"] = Field(parent, "key_id"), ["heard_img"] = "",
                 ["add_time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["token"] = ""
             };
             foreach (string course in CourseKeys)
@@ -180,7 +180,7 @@ namespace SylanoServer
             {
                 return Reply(1, refused);
             }
-            return Reply(0, "添加成功", UserInfo(NewAccount(request, franchisee, "0", "2", P(request, "password1"))));
+            return Reply(0, "添加成功", UserInfo(NewAccount(request, franchisee, "0", "2", Param(request, "password1"))));
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ namespace SylanoServer
         {
             if (account["parent_control"] is not JsonObject control)
             {
-                control = new JsonObject { ["uid"] = S(account, "key_id"), ["status"] = "0", ["password"] = "" };
+                control = new JsonObject { ["uid"] = Field(account, "key_id"), ["status"] = "0", ["password"] = "" };
                 foreach (string module in ParentModules)
                 {
                     control[module + "_style"] = "1";
@@ -213,7 +213,7 @@ namespace SylanoServer
         {
             if (account["model_control"] is not JsonObject control)
             {
-                control = new JsonObject { ["uid"] = S(account, "key_id") };
+                control = new JsonObject { ["uid"] = Field(account, "key_id") };
                 foreach (string module in Modules)
                 {
                     control[module + "_status"] = "1";

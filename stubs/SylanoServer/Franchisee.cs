@@ -14,7 +14,7 @@ namespace SylanoServer
             routes["Personne/memberPandect"] = MemberPandect;
             routes["Personne/addAllianceBusiness"] = AddAllianceBusiness;
             routes["Index/getChildArea"] = request => Reply(0, "成功", new JsonArray(((JsonArray)data["areas"])
-                .Where(a => S(a, "parent_id") == P(request, "parentId")).Select(a => a.DeepClone()).ToArray()));
+                .Where(a => Field(a, "parent_id") == Param(request, "parentId")).Select(a => a.DeepClone()).ToArray()));
         }
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace SylanoServer
         private static JsonObject Page(IEnumerable<JsonNode> items, Dictionary<string, string> request)
         {
             List<JsonNode> all = items.ToList();
-            int.TryParse(P(request, "page"), out int page);
+            int.TryParse(Param(request, "page"), out int page);
             page = Math.Max(page, 1);
             return new JsonObject
             {
@@ -49,20 +49,20 @@ namespace SylanoServer
                 return refusal;
             }
             IEnumerable<JsonNode> rows;
-            if (P(request, "type") == "2")
+            if (Param(request, "type") == "2")
             {
                 rows = Children(account).Where(IsFranchisee).Select(f =>
                 {
                     JsonObject row = UserInfo(f);
                     List<JsonObject> members = Members(f);
-                    row["area_name"] = S(f, "area_name_list").Split(' ').Last();
+                    row["area_name"] = Field(f, "area_name_list").Split(' ').Last();
                     row["child_bus_number_msg"] = Children(f).Count(IsFranchisee) + "个";
                     row["x_member_count_msg"] = members.Count + "人";
                     row["x_recharge_count_msg"] = members.Count(Recharged) + "人";
                     row["s_all_money_msg"] = Money(f, "0").ToString("0.00") + "元";
-                    row["add_time_msg"] = S(f, "add_time");
-                    row["audit_time_msg"] = S(f, "audit_time");
-                    row["end_time_msg"] = Unexpired(S(f, "end_time")) ? S(f, "end_time") : S(f, "end_time") + "(已到期)";
+                    row["add_time_msg"] = Field(f, "add_time");
+                    row["audit_time_msg"] = Field(f, "audit_time");
+                    row["end_time_msg"] = Unexpired(Field(f, "end_time")) ? Field(f, "end_time") : Field(f, "end_time") + "(已到期)";
                     return (JsonNode)row;
                 });
             }
@@ -71,10 +71,10 @@ namespace SylanoServer
                 rows = Members(account).Select(m =>
                 {
                     JsonObject row = UserInfo(m);
-                    string lastRecharge = ((JsonArray)data["commissions"]).Where(c => S(c, "mobile") == S(m, "mobile") && S(c, "type") == "0")
-                        .Select(c => S(c, "add_time")).DefaultIfEmpty("").Max();
-                    string endTime = CourseKeys.Select(course => S(m, "end_time" + course)).Max();
-                    row["add_time_msg"] = S(m, "add_time");
+                    string lastRecharge = ((JsonArray)data["commissions"]).Where(c => Field(c, "mobile") == Field(m, "mobile") && Field(c, "type") == "0")
+                        .Select(c => Field(c, "add_time")).DefaultIfEmpty("").Max();
+                    string endTime = CourseKeys.Select(course => Field(m, "end_time" + course)).Max();
+                    row["add_time_msg"] = Field(m, "add_time");
                     row["last_recharge_time_msg"] = lastRecharge == "" ? "未充值" : lastRecharge;
                     row["end_time_msg"] = endTime;
                     return (JsonNode)row;
@@ -94,20 +94,20 @@ namespace SylanoServer
             {
                 return refusal;
             }
-            string month = P(request, "month"), start = P(request, "startTime"), end = P(request, "endTime");
-            List<JsonNode> records = ((JsonArray)data["commissions"]).Where(c => S(c, "uid") == S(account, "key_id") && S(c, "type") == P(request, "type")
-                && (month == "" || S(c, "add_time").StartsWith(month))
-                && (start == "" || string.CompareOrdinal(S(c, "add_time"), start) >= 0)
-                && (end == "" || string.CompareOrdinal(S(c, "add_time").Substring(0, 10), end) <= 0))
-                .OrderByDescending(c => S(c, "add_time")).ToList();
+            string month = Param(request, "month"), start = Param(request, "startTime"), end = Param(request, "endTime");
+            List<JsonNode> records = ((JsonArray)data["commissions"]).Where(c => Field(c, "uid") == Field(account, "key_id") && Field(c, "type") == Param(request, "type")
+                && (month == "" || Field(c, "add_time").StartsWith(month))
+                && (start == "" || string.CompareOrdinal(Field(c, "add_time"), start) >= 0)
+                && (end == "" || string.CompareOrdinal(Field(c, "add_time").Substring(0, 10), end) <= 0))
+                .OrderByDescending(c => Field(c, "add_time")).ToList();
             JsonObject page = Page(records.Select(c =>
             {
                 JsonObject row = c.DeepClone().AsObject();
-                row["add_time_msg"] = S(c, "add_time");
-                row["end_time_msg"] = S(c, "pay_time");
+                row["add_time_msg"] = Field(c, "add_time");
+                row["end_time_msg"] = Field(c, "pay_time");
                 return (JsonNode)row;
             }), request);
-            page["all_money"] = records.Sum(c => decimal.Parse(S(c, "money"))).ToString("0.00");
+            page["all_money"] = records.Sum(c => decimal.Parse(Field(c, "money"))).ToString("0.00");
             return Reply(0, "成功", page);
         }
 
@@ -123,24 +123,24 @@ namespace SylanoServer
             {
                 return refusal;
             }
-            JsonObject parent = Account(S(account, "parent_id"));
+            JsonObject parent = Account(Field(account, "parent_id"));
             List<JsonObject> franchisees = Children(account).Where(IsFranchisee).ToList();
             List<JsonObject> members = Members(account);
             List<JsonObject> parentFranchisees = parent == null ? new List<JsonObject>() : Children(parent).Where(IsFranchisee).ToList();
-            bool MemberInTime(JsonObject m) => CourseKeys.Any(course => S(m, "status" + course) == "2" && Unexpired(S(m, "end_time" + course)));
+            bool MemberInTime(JsonObject m) => CourseKeys.Any(course => Field(m, "status" + course) == "2" && Unexpired(Field(m, "end_time" + course)));
             return Reply(0, "成功", new JsonObject
             {
                 ["x_j_all"] = Money(account, "0").ToString("0.00"),
                 ["y_j_all"] = parent == null ? "0.00" : Money(parent, "0").ToString("0.00"),
                 ["child_m_all"] = franchisees.Count.ToString(),
-                ["child_m_normal"] = franchisees.Count(f => Unexpired(S(f, "end_time"))).ToString(),
-                ["child_m_downtime"] = franchisees.Count(f => !Unexpired(S(f, "end_time"))).ToString(),
+                ["child_m_normal"] = franchisees.Count(f => Unexpired(Field(f, "end_time"))).ToString(),
+                ["child_m_downtime"] = franchisees.Count(f => !Unexpired(Field(f, "end_time"))).ToString(),
                 ["x_m_all"] = members.Count.ToString(),
                 ["x_m_normal"] = members.Count(MemberInTime).ToString(),
                 ["x_m_downtime"] = members.Count(m => Recharged(m) && !MemberInTime(m)).ToString(),
                 ["y_m_all"] = parentFranchisees.Count.ToString(),
-                ["y_m_normal"] = parentFranchisees.Count(f => Unexpired(S(f, "end_time"))).ToString(),
-                ["y_m_downtime"] = parentFranchisees.Count(f => !Unexpired(S(f, "end_time"))).ToString()
+                ["y_m_normal"] = parentFranchisees.Count(f => Unexpired(Field(f, "end_time"))).ToString(),
+                ["y_m_downtime"] = parentFranchisees.Count(f => !Unexpired(Field(f, "end_time"))).ToString()
             });
         }
 
@@ -155,7 +155,7 @@ namespace SylanoServer
             {
                 return refusal;
             }
-            if (S(parent, "level") is not ("1" or "2"))
+            if (Field(parent, "level") is not ("1" or "2"))
             {
                 return Reply(1, "您不能添加下级加盟商");
             }
@@ -164,12 +164,12 @@ namespace SylanoServer
             {
                 return Reply(1, refused);
             }
-            JsonObject account = NewAccount(request, parent, (int.Parse(S(parent, "level")) + 1).ToString(), "2", P(request, "pwd1"));
-            JsonNode area = ((JsonArray)data["areas"]).FirstOrDefault(a => S(a, "key_id") == P(request, "area"));
+            JsonObject account = NewAccount(request, parent, (int.Parse(Field(parent, "level")) + 1).ToString(), "2", Param(request, "pwd1"));
+            JsonNode area = ((JsonArray)data["areas"]).FirstOrDefault(a => Field(a, "key_id") == Param(request, "area"));
             account["status"] = "1";
-            account["area_name_list"] = S(parent, "area_name_list") + " " + S(area, "area_name");
-            account["address"] = P(request, "address");
-            account["id_card_img"] = P(request, "file");
+            account["area_name_list"] = Field(parent, "area_name_list") + " " + Field(area, "area_name");
+            account["address"] = Param(request, "address");
+            account["id_card_img"] = Param(request, "file");
             account["end_time"] = DateTime.Now.AddYears(1).ToString("yyyy-MM-dd");
             return Reply(0, "注册成功，等待审核", UserInfo(account));
         }

@@ -10,38 +10,38 @@ namespace SylanoServer
         {
             routes["Parent/setPassword"] = request => WithParentControl(request, false, (account, control) =>
             {
-                if (S(control, "password") != "")
+                if (Field(control, "password") != "")
                 {
                     return "家长密码已设置";
                 }
-                if (P(request, "password1") == "")
+                if (Param(request, "password1") == "")
                 {
                     return "请输入密码";
                 }
-                if (P(request, "password1") != P(request, "password2"))
+                if (Param(request, "password1") != Param(request, "password2"))
                 {
                     return "两次输入的密码不一致";
                 }
-                control["password"] = P(request, "password1");
-                control["status"] = P(request, "status") == "1" ? "1" : "0";
+                control["password"] = Param(request, "password1");
+                control["status"] = Param(request, "status") == "1" ? "1" : "0";
                 return null;
             });
             routes["Parent/updatePassword"] = request => WithParentControl(request, false, (account, control) =>
             {
-                if (S(control, "password") != P(request, "oldPassword"))
+                if (Field(control, "password") != Param(request, "oldPassword"))
                 {
                     return "家长密码错误";
                 }
-                if (P(request, "password1") == "" || P(request, "password1") != P(request, "password2"))
+                if (Param(request, "password1") == "" || Param(request, "password1") != Param(request, "password2"))
                 {
                     return "两次输入的新密码不一致";
                 }
-                control["password"] = P(request, "password1");
+                control["password"] = Param(request, "password1");
                 return null;
             });
             routes["Parent/switchControl"] = request => WithParentControl(request, true, (account, control) =>
             {
-                control["status"] = P(request, "status") == "1" ? "1" : "0";
+                control["status"] = Param(request, "status") == "1" ? "1" : "0";
                 return null;
             });
             routes["Parent/closeModel"] = request => WithParentControl(request, true, (account, control) =>
@@ -57,27 +57,27 @@ namespace SylanoServer
             routes["Parent/setModel"] = request => WithParentControl(request, false, (account, control) =>
             {
                 string module = ParentModule(request);
-                string start = P(request, "start_time"), end = P(request, "end_time");
-                int.TryParse(P(request, "duration"), out int duration);
+                string start = Param(request, "start_time"), end = Param(request, "end_time");
+                int.TryParse(Param(request, "duration"), out int duration);
                 if (module == null)
                 {
                     return "模块错误";
                 }
-                if (P(request, "style") == "1" && (!TimeSpan.TryParse(start, out TimeSpan from) || !TimeSpan.TryParse(end, out TimeSpan to) || to <= from))
+                if (Param(request, "style") == "1" && (!TimeSpan.TryParse(start, out TimeSpan from) || !TimeSpan.TryParse(end, out TimeSpan to) || to <= from))
                 {
                     return "结束时间必须晚于开始时间";
                 }
-                if (P(request, "style") == "2" && duration <= 0)
+                if (Param(request, "style") == "2" && duration <= 0)
                 {
                     return "请设置每天的时长";
                 }
-                if (P(request, "style") is not ("1" or "2"))
+                if (Param(request, "style") is not ("1" or "2"))
                 {
                     return "模式错误";
                 }
-                control[module + "_style"] = P(request, "style");
+                control[module + "_style"] = Param(request, "style");
                 control[module + "_status"] = "1";
-                if (P(request, "style") == "1")
+                if (Param(request, "style") == "1")
                 {
                     control[module + "_start_time"] = start;
                     control[module + "_end_time"] = end;
@@ -95,8 +95,8 @@ namespace SylanoServer
                 {
                     return refusal;
                 }
-                int.TryParse(P(request, "model"), out int model);
-                if (S(ParentControl(account), "password") == "" || S(ParentControl(account), "password") != P(request, "password"))
+                int.TryParse(Param(request, "model"), out int model);
+                if (Field(ParentControl(account), "password") == "" || Field(ParentControl(account), "password") != Param(request, "password"))
                 {
                     return Reply(1, "家长密码错误");
                 }
@@ -105,7 +105,7 @@ namespace SylanoServer
                     return Reply(1, "模块错误");
                 }
                 JsonObject control = ModelControl(account);
-                control[Modules[model - 1] + "_status"] = P(request, "state") == "1" ? "1" : "0";
+                control[Modules[model - 1] + "_status"] = Param(request, "state") == "1" ? "1" : "0";
                 return Reply(0, "成功", control.DeepClone());
             };
             routes["Parent/setLeaveTime"] = request =>
@@ -125,9 +125,9 @@ namespace SylanoServer
                         times[name + "_duration"] = "";
                     }
                 }
-                times[module + "_datatime"] = P(request, "datatime");
-                times[module + "_duration"] = P(request, "leaveTime");
-                Console.WriteLine("剩余时长 " + S(account, "mobile") + " " + module + " " + P(request, "datatime") + ": " + P(request, "leaveTime"));
+                times[module + "_datatime"] = Param(request, "datatime");
+                times[module + "_duration"] = Param(request, "leaveTime");
+                Console.WriteLine("剩余时长 " + Field(account, "mobile") + " " + module + " " + Param(request, "datatime") + ": " + Param(request, "leaveTime"));
                 return Reply(0, "成功", times.DeepClone());
             };
         }
@@ -137,7 +137,7 @@ namespace SylanoServer
         /// </summary>
         private static string ParentModule(Dictionary<string, string> request)
         {
-            int.TryParse(P(request, "model"), out int model);
+            int.TryParse(Param(request, "model"), out int model);
             return model is >= 1 and <= 5 ? ParentModules[model - 1] : null;
         }
 
@@ -153,7 +153,7 @@ namespace SylanoServer
                 return refusal;
             }
             JsonObject control = ParentControl(account);
-            if (askPassword && (S(control, "password") == "" || S(control, "password") != P(request, "password")))
+            if (askPassword && (Field(control, "password") == "" || Field(control, "password") != Param(request, "password")))
             {
                 return Reply(1, "家长密码错误");
             }

@@ -16,11 +16,11 @@ namespace SylanoServer
             routes["Pay/getPayUrlEX"] = PayUrl;
             routes["Pay/lookPayStatus"] = request =>
             {
-                if (!orders.TryGetValue(P(request, "ordersn"), out JsonObject order))
+                if (!orders.TryGetValue(Param(request, "ordersn"), out JsonObject order))
                 {
                     return Reply(1, "订单不存在");
                 }
-                return S(order, "paid") == "1" ? Reply(0, "支付成功") : Reply(1, "未支付");
+                return Field(order, "paid") == "1" ? Reply(0, "支付成功") : Reply(1, "未支付");
             };
             routes["Pay/member_payEX"] = MemberPay;
         }
@@ -36,16 +36,16 @@ namespace SylanoServer
             {
                 return refusal;
             }
-            int.TryParse(P(request, "sy_model"), out int model);
-            int.TryParse(P(request, "years"), out int term);
+            int.TryParse(Param(request, "sy_model"), out int model);
+            int.TryParse(Param(request, "years"), out int term);
             bool termValid = model == 0 ? term is >= 1 and <= 5 : model is >= 1 and <= 10 && term is >= 6 and <= 36 && term % 6 == 0;
-            if (P(request, "type") is not ("1" or "2") || !termValid)
+            if (Param(request, "type") is not ("1" or "2") || !termValid)
             {
                 return Reply(1, "参数错误");
             }
             string ordersn = DateTime.Now.ToString("yyyyMMddHHmmss") + (orders.Count + 1).ToString("D4");
-            orders[ordersn] = new JsonObject { ["uid"] = S(account, "key_id"), ["sy_model"] = model, ["term"] = term, ["paid"] = "0" };
-            return Reply(0, "成功", new JsonObject { ["ordersn"] = ordersn, ["url"] = P(request, "_base") + "pay/" + (P(request, "type") == "1" ? "wechat" : "alipay") + "?ordersn=" + ordersn });
+            orders[ordersn] = new JsonObject { ["uid"] = Field(account, "key_id"), ["sy_model"] = model, ["term"] = term, ["paid"] = "0" };
+            return Reply(0, "成功", new JsonObject { ["ordersn"] = ordersn, ["url"] = Param(request, "_base") + "pay/" + (Param(request, "type") == "1" ? "wechat" : "alipay") + "?ordersn=" + ordersn });
         }
 
         /// <summary>
@@ -54,19 +54,19 @@ namespace SylanoServer
         /// </summary>
         private JsonObject MemberPay(Dictionary<string, string> request)
         {
-            if (!orders.TryGetValue(P(request, "payAcc"), out JsonObject order))
+            if (!orders.TryGetValue(Param(request, "payAcc"), out JsonObject order))
             {
                 return Reply(1, "订单不存在");
             }
-            JsonObject account = Account(S(order, "uid"));
-            if (S(order, "paid") != "1")
+            JsonObject account = Account(Field(order, "uid"));
+            if (Field(order, "paid") != "1")
             {
                 order["paid"] = "1";
                 int model = (int)order["sy_model"], term = (int)order["term"];
                 foreach (string course in model == 0 ? CourseKeys : new[] { CourseKeys[model - 1] })
                 {
                     DateTime from = DateTime.Today;
-                    if (DateTime.TryParse(S(account, "end_time" + course), out DateTime end) && end > from)
+                    if (DateTime.TryParse(Field(account, "end_time" + course), out DateTime end) && end > from)
                     {
                         from = end;
                     }

@@ -10,15 +10,15 @@ namespace SylanoServer
         {
             // type: demand_draw (level 1 small, 2 middle, 3 large), demand_math, demand_pinyin,
             // demand_hanzi, demand_english.
-            routes["Resource/getDemand"] = request => List(request, P(request, "type") + "_" + P(request, "level"));
+            routes["Resource/getDemand"] = request => List(request, Param(request, "type") + "_" + Param(request, "level"));
             // Colour and shape lessons and colouring pictures, with their LAYERS: one
             // "colour,shape,x,y,sound" per layer, ";" between layers.
-            routes["Resource/getRecognizeColor"] = request => List(request, "recolor_" + P(request, "level"));
-            routes["Resource/getRecognizeShape"] = request => List(request, "reshape_" + P(request, "level"));
-            routes["Resource/getPaintColor"] = request => List(request, "paint_" + P(request, "level"));
-            routes["Resource/getSleepMusic"] = request => List(request, "sleep_" + P(request, "level"));
-            routes["Resource/getSongMusic"] = request => List(request, "song_" + P(request, "level"));
-            routes["Resource/getNurserMusic"] = request => List(request, "nurser_" + P(request, "level"));
+            routes["Resource/getRecognizeColor"] = request => List(request, "recolor_" + Param(request, "level"));
+            routes["Resource/getRecognizeShape"] = request => List(request, "reshape_" + Param(request, "level"));
+            routes["Resource/getPaintColor"] = request => List(request, "paint_" + Param(request, "level"));
+            routes["Resource/getSleepMusic"] = request => List(request, "sleep_" + Param(request, "level"));
+            routes["Resource/getSongMusic"] = request => List(request, "song_" + Param(request, "level"));
+            routes["Resource/getNurserMusic"] = request => List(request, "nurser_" + Param(request, "level"));
             routes["Resource/verifyIdentity"] = request => SignedIn(request, out JsonObject refusal) == null ? refusal : Reply(0, "成功");
         }
 
@@ -29,12 +29,12 @@ namespace SylanoServer
         private byte[] Track(string path)
         {
             JsonNode track = ((JsonObject)data["resources"]).SelectMany(list => list.Value.AsArray())
-                .FirstOrDefault(item => "/resourcesdata/" + S(item, "URL") == path && S(item, "DURATION") != "");
+                .FirstOrDefault(item => "/resourcesdata/" + Field(item, "URL") == path && Field(item, "DURATION") != "");
             if (track == null)
             {
                 return null;
             }
-            string[] parts = S(track, "DURATION").Split(':');
+            string[] parts = Field(track, "DURATION").Split(':');
             int length = (int.Parse(parts[0]) * 60 + int.Parse(parts[1])) * 8000;
             using var stream = new MemoryStream();
             using var writer = new BinaryWriter(stream);
@@ -67,8 +67,8 @@ namespace SylanoServer
             {
                 return Reply(1, "没有该资源", new JsonArray());
             }
-            int.TryParse(P(request, "page"), out int page);
-            if (!int.TryParse(P(request, "nums"), out int nums) || nums <= 0)
+            int.TryParse(Param(request, "page"), out int page);
+            if (!int.TryParse(Param(request, "nums"), out int nums) || nums <= 0)
             {
                 nums = list.Count;
             }

@@ -71,19 +71,19 @@ namespace SylanoServer
             return new JsonObject { ["code"] = code, ["msg"] = msg, ["data"] = data };
         }
 
-        private static string S(JsonNode node, string key)
+        private static string Field(JsonNode node, string key)
         {
             return node?[key]?.ToString() ?? "";
         }
 
-        private static string P(Dictionary<string, string> request, string key)
+        private static string Param(Dictionary<string, string> request, string key)
         {
             return request.TryGetValue(key, out string value) ? value : "";
         }
 
         private JsonObject Account(string keyId)
         {
-            return Accounts.Select(a => a.AsObject()).FirstOrDefault(a => S(a, "key_id") == keyId);
+            return Accounts.Select(a => a.AsObject()).FirstOrDefault(a => Field(a, "key_id") == keyId);
         }
 
         /// <summary>
@@ -92,9 +92,9 @@ namespace SylanoServer
         /// </summary>
         private JsonObject SignedIn(Dictionary<string, string> request, out JsonObject refusal)
         {
-            JsonObject account = Account(P(request, "uid"));
+            JsonObject account = Account(Param(request, "uid"));
             refusal = null;
-            if (account == null || S(account, "token") == "" || S(account, "token") != P(request, "token"))
+            if (account == null || Field(account, "token") == "" || Field(account, "token") != Param(request, "token"))
             {
                 refusal = Reply(5, "您的账号已在别处登录，请重新登录");
                 return null;
@@ -104,7 +104,7 @@ namespace SylanoServer
 
         private static bool IsFranchisee(JsonObject account)
         {
-            return S(account, "level") is "1" or "2" or "3";
+            return Field(account, "level") is "1" or "2" or "3";
         }
 
         /// <summary>
@@ -114,14 +114,14 @@ namespace SylanoServer
         {
             var found = new List<JsonObject>();
             var queue = new Queue<string>();
-            queue.Enqueue(S(account, "key_id"));
+            queue.Enqueue(Field(account, "key_id"));
             while (queue.Count > 0)
             {
                 string parent = queue.Dequeue();
-                foreach (JsonObject child in Accounts.Select(a => a.AsObject()).Where(a => S(a, "parent_id") == parent))
+                foreach (JsonObject child in Accounts.Select(a => a.AsObject()).Where(a => Field(a, "parent_id") == parent))
                 {
                     found.Add(child);
-                    queue.Enqueue(S(child, "key_id"));
+                    queue.Enqueue(Field(child, "key_id"));
                 }
             }
             return found;
@@ -137,7 +137,7 @@ namespace SylanoServer
 
         private List<JsonObject> Children(JsonObject account)
         {
-            return Accounts.Select(a => a.AsObject()).Where(a => S(a, "parent_id") == S(account, "key_id")).ToList();
+            return Accounts.Select(a => a.AsObject()).Where(a => Field(a, "parent_id") == Field(account, "key_id")).ToList();
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace SylanoServer
         /// </summary>
         private static bool Recharged(JsonObject member)
         {
-            return CourseKeys.Any(course => S(member, "status" + course) == "2");
+            return CourseKeys.Any(course => Field(member, "status" + course) == "2");
         }
 
         /// <summary>
@@ -155,8 +155,8 @@ namespace SylanoServer
 
         private decimal Money(JsonObject franchisee, string type)
         {
-            return ((JsonArray)data["commissions"]).Where(c => S(c, "uid") == S(franchisee, "key_id") && S(c, "type") == type)
-                .Sum(c => decimal.Parse(S(c, "money")));
+            return ((JsonArray)data["commissions"]).Where(c => Field(c, "uid") == Field(franchisee, "key_id") && Field(c, "type") == type)
+                .Sum(c => decimal.Parse(Field(c, "money")));
         }
 
         /// <summary>
