@@ -44,7 +44,7 @@ public class LabelTx:System.Windows.Forms.Label
             // Convert rounds to 2, plus 1 gives 3.
             int strLine = Convert.ToInt16((sizef.Width) / (this.Width)) + 1;   //是几行  1+ 2  ...    
             // Height fits each line plus its spacing, e.g. (15 + 5) * 3 = 60.
-            this.Height = (int)(Convert.ToInt16((sizef.Height + lineDistance) * strLine));//重设控件高度    
+            this.Height = Convert.ToInt16((sizef.Height + lineDistance) * strLine);//重设控件高度    
 
 
             this.AutoSize = false;
