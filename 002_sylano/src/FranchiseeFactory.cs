@@ -67,10 +67,10 @@ namespace sylano
         /// </summary>
         /// <param name="regForm"></param>
         /// <param name="result"></param>
-        /// <param name="object1"></param>
-        internal static void getStatistics(Form regForm, object object1, Action<RootEntity<PageEntity<StatisticsEntitiy>>> result)
+        /// <param name="obj"></param>
+        internal static void getStatistics(Form regForm, object obj, Action<RootEntity<PageEntity<StatisticsEntitiy>>> result)
         {
-            Http.Post(Properties.Resources.host + "/index.php/App/Personne/statistics").Form(object1)
+            Http.Post(Properties.Resources.host + "/index.php/App/Personne/statistics").Form(obj)
                 .OnSuccess((result2) =>
                 {
                     RootEntity<PageEntity<StatisticsEntitiy>> rootEntity = JsonClass.JsonDeserialize<RootEntity<PageEntity<StatisticsEntitiy>>>(result2);
