@@ -300,7 +300,7 @@ namespace sylano
             this.skinButton_Header.Size = new System.Drawing.Size(62, 62);
             this.skinButton_Header.TabIndex = 195;
             this.skinButton_Header.UseVisualStyleBackColor = false;
-            this.skinButton_Header.Click += new System.EventHandler(this.skinButton_Header_Click_1);
+            this.skinButton_Header.Click += new System.EventHandler(this.skinButton_Header_Click);
             // 
             // panel3
             // 

@@ -175,7 +175,7 @@ namespace sylano
         /// </summary>
  
 
-        private void skinButton_Header_Click_1(object sender, EventArgs e)
+        private void skinButton_Header_Click(object sender, EventArgs e)
         {
             PersonalForm personalForm = new PersonalForm();
 
