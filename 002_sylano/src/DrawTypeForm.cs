@@ -1,5 +1,3 @@
-#pragma warning disable 108
-
 namespace sylano
 {    
     
