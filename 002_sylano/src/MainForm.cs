@@ -289,17 +289,17 @@ namespace sylano
             switch (Program.userinfo.level)
             {
                 case "1":
-                    市级会员统计 form = new 市级会员统计();
-                    form.Show();
+                    市级会员统计 cityForm = new 市级会员统计();
+                    cityForm.Show();
                     break;
                 case "2":
 
-                    县级会员总览 form2 = new 县级会员总览();
-                    form2.Show();
+                    县级会员总览 countyForm = new 县级会员总览();
+                    countyForm.Show();
                     break;
                 case "3":
-                    幼儿园会员统计 form3 = new 幼儿园会员统计();
-                    form3.Show();
+                    幼儿园会员统计 kindergartenForm = new 幼儿园会员统计();
+                    kindergartenForm.Show();
                     break;
             }
 

@@ -178,14 +178,14 @@ namespace sylano
                     sy_sleep_list = result.data;
                     for (int i = 0; i < sy_sleep_list.Count; i++)
                     {
-                        ListViewItem item1 = new ListViewItem();
+                        ListViewItem item = new ListViewItem();
                         // One icon is added for each row, so the icon index i always matches row i
                         // in the image list.
                         imageListIcon.Images.Add(Properties.Resources.mediacontroller_play);
-                        item1.ImageIndex = i;
-                        item1.SubItems.Add(sy_sleep_list[i].TITLE);
-                        item1.SubItems.Add(sy_sleep_list[i].DURATION);
-                        list_listitem_sleep.Add(item1);
+                        item.ImageIndex = i;
+                        item.SubItems.Add(sy_sleep_list[i].TITLE);
+                        item.SubItems.Add(sy_sleep_list[i].DURATION);
+                        list_listitem_sleep.Add(item);
                     }
                     // This is set only after every item is built, because the virtual list view
                     // asks RetrieveVirtualItem for indices up to this size.
@@ -207,12 +207,12 @@ namespace sylano
                     sy_song_list = result.data;
                     for (int i = 0; i < sy_song_list.Count; i++)
                     {
-                        ListViewItem item1 = new ListViewItem();
+                        ListViewItem item = new ListViewItem();
                         imageListSong.Images.Add(Properties.Resources.mediacontroller_play);
-                        item1.ImageIndex = i;
-                        item1.SubItems.Add(sy_song_list[i].TITLE);
-                        item1.SubItems.Add(sy_song_list[i].DURATION);
-                        list_listitem_song.Add(item1);
+                        item.ImageIndex = i;
+                        item.SubItems.Add(sy_song_list[i].TITLE);
+                        item.SubItems.Add(sy_song_list[i].DURATION);
+                        list_listitem_song.Add(item);
                     }
                     this.songListView.VirtualListSize = list_listitem_song.Count;
                 }
@@ -232,12 +232,12 @@ namespace sylano
                     sy_nurser_list = result.data;
                     for (int i = 0; i < sy_nurser_list.Count; i++)
                     {
-                        ListViewItem item1 = new ListViewItem();
+                        ListViewItem item = new ListViewItem();
                         imageListNurser.Images.Add(Properties.Resources.mediacontroller_play);
-                        item1.ImageIndex = i;
-                        item1.SubItems.Add(sy_nurser_list[i].TITLE);
-                        item1.SubItems.Add(sy_nurser_list[i].DURATION);
-                        list_listitem_nurser.Add(item1);
+                        item.ImageIndex = i;
+                        item.SubItems.Add(sy_nurser_list[i].TITLE);
+                        item.SubItems.Add(sy_nurser_list[i].DURATION);
+                        list_listitem_nurser.Add(item);
                     }
                     this.nurserListView.VirtualListSize = list_listitem_nurser.Count;
                 }
