@@ -97,6 +97,7 @@ namespace AxWMPLib
             }
             while (pendingStates.Count > 0)
             {
+                // Taken out before the call: ?. would skip the Dequeue when nothing listens.
                 int state = pendingStates.Dequeue();
                 PlayStateChange?.Invoke(this, new _WMPOCXEvents_PlayStateChangeEvent(state));
             }
